@@ -1,0 +1,17 @@
+using System;
+
+namespace SQLite
+{
+    [Flags()]
+    public enum CreateFlags
+    {
+        None = 0,
+        ImplicitPK = 1,
+        ImplicitIndex = 2,
+        /// <summary>
+        /// AllImplicit is 3, which is ImplicitPK | ImplicitIndex.
+        /// </summary>
+        AllImplicit = 3,
+        AutoIncPK = 4,
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using QUARIMEX.Common;
+
+namespace QUARIMEX.i18n
+{
+    static public class EnumExtensions
+    {
+        static Dictionary<Type, Dictionary<Enum, string>> dd;
+
+        static public string Geti18nName(this Enum val)
+        {
+            // The numeric form is compared with each field's raw constant, so aliases sharing a
+            // value all match and the first one with a NombreAttribute wins.
+            string valor = val.ToString("D");
+            Type t = val.GetType();
+
+            if (dd == null)
+                dd = new Dictionary<Type, Dictionary<Enum, string>>();
+
+            lock (dd)
+            {
+            
+
+                if (!dd.ContainsKey(t))
+                    dd.Add(t, new Dictionary<Enum,string>());
+
+                if (!dd[t].ContainsKey(val))
+                {
+
+                    foreach (System.Reflection.FieldInfo fi in t.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                    {
+                        // A value with no matching field or no attribute keeps its numeric text,
+                        // which is what gets cached.
+                        if (valor == fi.GetRawConstantValue().ToString())
+                        {
+                            NombreAttribute na = fi.GetAttribute<NombreAttribute>();
+                            if (na != null)
+                            {
+                                // The display name is whatever ToString returns on a fresh
+                                // instance of the attached text class.
+                                valor = System.Activator.CreateInstance(na.TxtClass).ToString();
+                                break;
+                            }
+                        }
+                    }
+
+                    dd[t].Add(val, valor);
+                }
+            }
+            // The read happens outside the lock, after the entry was added inside it.
+            return dd[t][val];
+        }
+    }
+}

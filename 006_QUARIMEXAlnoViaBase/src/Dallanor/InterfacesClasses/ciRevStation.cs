@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+using QUARIMEX.AlnoVia.Base.InterfacesIMaquina;
+
+namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
+    /// <summary>
+    /// Setpoints are written to the same holding addresses that ReadInputsRegisters reads from the
+    /// input space.
+    /// </summary>
+    public class ciRevStation : DallanorBase, IRevStation {
+
+        public virtual List<ushort> ReadInputsRegisters() {
+            return readInputRegisters(9000, 15).ToList();
+        }
+
+        /// <summary>
+        /// Each 32-bit setpoint is split high word first, giving six registers for R, S and T.
+        /// </summary>
+        public virtual void Consigna(uint ConsignaR, uint ConsignaS, uint ConsignaT) {
+            var l = new List<ushort>();
+            l.Add((ushort)(ConsignaR >> 16));
+            l.Add((ushort)(ConsignaR));
+            l.Add((ushort)(ConsignaS >> 16));
+            l.Add((ushort)(ConsignaS));
+            l.Add((ushort)(ConsignaT >> 16));
+            l.Add((ushort)(ConsignaT));
+            writeHoldingRegisters(9000, l);
+        }
+
+        public string[] ReadAlarms() {
+            return readHoldingRegisters(4102, 2).ToHexStringArray();
+        }
+
+    }
+}
