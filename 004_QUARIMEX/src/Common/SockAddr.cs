@@ -48,5 +48,27 @@ namespace QUARIMEX.Common
         [MarshalAs( UnmanagedType.ByValArray, SizeConst=8)]
         public byte[] sll_addr;
     }
+
+    [StructLayout(LayoutKind.Sequential)]
+    struct in6_addr
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        public byte[] s6_addr;
+    }
+
+    /// <summary>
+    /// Nodo de la lista que devuelve getifaddrs (struct ifaddrs de libc).
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    struct ifaddrs
+    {
+        public IntPtr ifa_next;
+        public string ifa_name;
+        public uint ifa_flags;
+        public IntPtr ifa_addr;
+        public IntPtr ifa_netmask;
+        public IntPtr ifa_broadaddr;
+        public IntPtr ifa_data;
+    }
     #endregion
 }

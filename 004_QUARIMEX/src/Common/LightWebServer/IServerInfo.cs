@@ -1,4 +1,4 @@
-using Common.Credentials;
+using QUARIMEX.Common.Credentials;
 using System.Collections.Generic;
 
 namespace QUARIMEX.Common.LightWebServer

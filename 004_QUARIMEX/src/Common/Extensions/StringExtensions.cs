@@ -1,0 +1,23 @@
+using System;
+
+namespace QUARIMEX.Common.Extensions
+{
+    public static class StringExtensions
+    {
+        public static string FormattedWith(this string fmt, params object[] a)
+        {
+            return String.Format(fmt, a);
+        }
+
+        /// <summary>
+        /// El mensaje de la excepcion seguido de los de sus excepciones internas.
+        /// </summary>
+        public static string FullMessage(this Exception e)
+        {
+            string msg = e.Message;
+            for (var inner = e.InnerException; inner != null; inner = inner.InnerException)
+                msg += " -> " + inner.Message;
+            return msg;
+        }
+    }
+}
