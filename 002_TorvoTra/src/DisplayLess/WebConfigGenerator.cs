@@ -139,7 +139,7 @@ namespace TorvoTra.DisplayLess
 
         internal void SetMagnitudes(MagnitudeMap mMagnitudeMap)
         {
-            main.magnitudes = mMagnitudeMap;
+            main.magnitudes = mMagnitudeMap.GetMagnitudes();
         }
 
         internal void SetDataRegister(List<DataRegister> mDataRegister)

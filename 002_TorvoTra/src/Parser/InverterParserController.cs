@@ -185,31 +185,31 @@ namespace TorvoTra.Parser
 
                 Logger.WriteInfo("Generando archivos SQLITE.sql");
                 // Genera los scripts sql del mapa
-                File.WriteAllLines(outDir + "\\Online_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "Online_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpOnline(OnlineMap.GetRegisters()));
 
-                File.WriteAllLines(outDir + "\\HR_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "HR_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpHolding(HoldingMap.GetRegisters()));
 
-                File.WriteAllLines(outDir + "\\CustomTypes_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "CustomTypes_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpCustomTypes());
 
-                File.WriteAllLines(outDir + "\\Langs_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "Langs_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     GetLanguagesDump());
 
-                File.WriteAllLines(outDir + "\\Magnitudes_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "Magnitudes_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpMagnitudeMap(mMagnitudeMap));
 
-                File.WriteAllLines(outDir + "\\ConfigMachine_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "ConfigMachine_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpConfigMachine(this.machineConfigs));
 
-                File.WriteAllLines(outDir + "\\DBMapsRelations_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "DBMapsRelations_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpmDBMapsRelations(this.mDBMapsRelations));
 
-                File.WriteAllLines(outDir + "\\Commands_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "Commands_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpCommands(this.mCommands));
 
-                File.WriteAllLines(outDir + "\\DataRegister_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql",
+                File.WriteAllLines(Path.Combine(outDir, "DataRegister_" + mainDir + "_" + FileBaseName + "." + strVersion + ".sql"),
                     sqlGenerator.DumpDataRegister(this.mDataRegister)
                 );
 
@@ -261,38 +261,38 @@ namespace TorvoTra.Parser
                 if ( this.isDevelop == true )
                 {
                     // Path de fichero en forma DEVELOP MAP
-                    path = outDir + "\\" + _SrId + "." + strVersion + ".{0}.{1}.rmap";
+                    path = Path.Combine(outDir, _SrId + "." + strVersion + ".{0}.{1}.rmap");
                     path = string.Format(path, this.developVHigh, this.developVLow);
                 }
                 else
                 {
                     // Path de fichero en forma RELEASE MAP
-                    path = outDir + "\\" + _SrId + "." + strVersion + ".rmap";
+                    path = Path.Combine(outDir, _SrId + "." + strVersion + ".rmap");
                 }
             }
             else
             {
-                if ( Directory.Exists(outDir + "\\develop") == false )
+                if ( Directory.Exists(Path.Combine(outDir, "develop")) == false )
                 {
-                    Directory.CreateDirectory(outDir + "\\develop");
+                    Directory.CreateDirectory(Path.Combine(outDir, "develop"));
                     // Checked again because CreateDirectory can fail without throwing here, for
                     // example when the error is only visible afterwards.
-                    if ( Directory.Exists(outDir + "\\develop") == false )
+                    if ( Directory.Exists(Path.Combine(outDir, "develop")) == false )
                     {
-                        Logger.WriteError("No se pudo crear el directorio: " + outDir + "\\develop");
+                        Logger.WriteError("No se pudo crear el directorio: " + Path.Combine(outDir, "develop"));
                         return null;
                     }
                 }
-                DevelopmentPath = outDir + "\\develop";
+                DevelopmentPath = Path.Combine(outDir, "develop");
 
                 if ( this.isDevelop == true )
                 {
-                    path = outDir + "\\develop" + "\\" + _SrId + ".{0}.{1}.rmap";
+                    path = Path.Combine(outDir, "develop", _SrId + ".{0}.{1}.rmap");
                     path = string.Format(path, this.developVHigh, this.developVLow);
                 }
                 else
                 {
-                    path = outDir + "\\develop" + "\\" + _SrId + ".rmap";
+                    path = Path.Combine(outDir, "develop", _SrId + ".rmap");
                 }
             }
 
@@ -711,8 +711,8 @@ namespace TorvoTra.Parser
             );
             Util.CsvRow row = new Util.CsvRow();
 
-            // Column 0 holds the language name and column 1 the code. Only the first occurrence of
-            // each upper-cased code is kept.
+            // Column 0 holds the language code and column 1 the name. Only the first occurrence of
+            // each upper-cased name is kept.
             while ( reader.ReadRow(ref row) )
             {
                 var tipoIdioma = row[1];
@@ -1616,10 +1616,10 @@ namespace TorvoTra.Parser
                 switch (tipoPadre.MainType.ToLower())
                 {
                     case "flags":
-                        customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.Flags, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
+                        customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.Flag, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
                         break;
                     case "enum":
-                        customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.Enum, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
+                        customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.Enumeration, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
                         break;
                     case "bit":
                         customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.Bit, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
@@ -1828,7 +1828,7 @@ namespace TorvoTra.Parser
             string tipoP = tipoPadre.MainType.ToLower();
             if (tipoP == "flags")
             {
-                customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.OnlineFlags, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
+                customMapItem = new CustomTypeMapItem(CustomTypeMapItem.Type.bitfield, tipoPadre.TypeDefined ? tipoPadre.BaseType : mainBaseType);
             }
             else
             {

@@ -329,15 +329,14 @@ namespace TorvoTra.Parser.DisplayLess
                 hadersNotToUse.Remove(colname);
             }
             ColsHeaderHelper colsHelper = new ColsHeaderHelper(validColumns);
-            // This header helper is built from row 1 of the sheet, not the block's header row. The
-            // parser is never given a row with ParseRow, so the checks below depend on RowParser's
-            // state before any row is parsed.
+            // This header helper is built from row 1 of the sheet, not the block's header row.
             colsHelper.ParseFirstRow(ws, 1);
             RowParser rowParser = new RowParser(colsHelper);
             PropertiesJsonObj prop = new PropertiesJsonObj();
             //Get command command name and command position
             for (int i = 0; i < 5; i++)
             {
+                rowParser.ParseRow(ws, row);
                 if (rowParser.GetColValue("type") == "command")
                 {
                     string pos = rowParser.GetColValue("position");

@@ -19,7 +19,7 @@ namespace TorvoTra.Parser.DisplayLess.JsonObjs
         /// <summary>
         /// Public field, not a property, so it serialises alongside the properties below.
         /// </summary>
-        public MagnitudeMap magnitudes;
+        public List<Magnitude> magnitudes;
         #endregion
 
         #region Properties

@@ -69,19 +69,9 @@ namespace TorvoTra.Parser.DisplayLess.Verification
     /// Process-wide singleton. Verifiers are added once and run against the properties of each
     /// firmware.
     /// </summary>
-    public class InverterPropertiesVerificationEngine
+    public partial class InverterPropertiesVerificationEngine
     {
-        public static InverterPropertiesVerificationEngine Instance { get; private set; }
-
-        static InverterPropertiesVerificationEngine()
-        {
-            Instance = new InverterPropertiesVerificationEngine();
-        }
-
         private List<Tuple<Type, IPropertyVerifier>> mVerifiers = new List<Tuple<Type, IPropertyVerifier>>();
-
-        private InverterPropertiesVerificationEngine()
-        {}
 
         /// <summary>
         /// [AddVerifierVisitor] Visitor - Añade un comprobador de datos multipropiedad
@@ -98,7 +88,7 @@ namespace TorvoTra.Parser.DisplayLess.Verification
         /// per list, so its messages repeat for each match. A verifier with no matching property
         /// never runs.
         /// </summary>
-        public void Verify(string postconstruida, List<PropertiesJsonObj> lista)
+        private void VerifyVisitors(string postconstruida, List<PropertiesJsonObj> lista)
         {
             PropertiesVerificationResults propRes = new PropertiesVerificationResults();
 

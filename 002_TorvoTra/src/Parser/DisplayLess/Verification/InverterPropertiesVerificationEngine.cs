@@ -9,7 +9,7 @@ namespace TorvoTra.Parser.DisplayLess.Verification
     /// <summary>
     /// Runs every verifier whose family matches the given PCONST; reached only through Instance.
     /// </summary>
-    public class InverterPropertiesVerificationEngine
+    public partial class InverterPropertiesVerificationEngine
     {
         private InverterPropertiesVerificationEngine(){
             // New inverter families are supported by adding their verifier here.
@@ -27,6 +27,7 @@ namespace TorvoTra.Parser.DisplayLess.Verification
                     verifier.Verify(properties);
                 }
             }
+            VerifyVisitors(PCONST, properties);
         }
 
         public static InverterPropertiesVerificationEngine Instance = new InverterPropertiesVerificationEngine();
