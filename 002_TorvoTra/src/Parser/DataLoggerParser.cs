@@ -253,6 +253,8 @@ namespace TorvoTra.Parser
         }
         #endregion
         #region Constructor
+        private string[] mHeaders;
+
         public DataLoggerParser()
         {
             // Required header names; parsing throws if any of them is missing from row 2.

@@ -68,6 +68,25 @@ namespace TorvoTra.Parser
         private List<DataRegister> mDataRegister = new List<DataRegister>();
         private List<PropertiesJsonObj> inverterProps = new List<PropertiesJsonObj>();
 
+        private const int HOLDING_MODBUS_START_ADDRESS = 40001;
+        private const int ONLINE_MODBUS_START_ADDRESS = 30001;
+
+        private LanguajesDictionary langDict;
+        private MagnitudeMap mMagnitudeMap;
+        private CustomTypesMap mCustomTypesMap;
+        private string strVersion;
+        private string _SrId;
+        private bool mDumpLanguagesToExcel;
+        private bool mGenerateWebJsonData;
+        private bool isDevelop;
+        private byte developVHigh;
+        private byte developVLow;
+        private ModbusItem parentHR;
+        private WebConfigGenerator WebConfigGen;
+
+        public string WebConfigJsonString { get; private set; }
+        public string DevelopmentPath { get; private set; }
+
         #endregion
 
         #region [Constructor/Destructor]
