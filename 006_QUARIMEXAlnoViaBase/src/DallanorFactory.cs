@@ -7,8 +7,8 @@ using QUARIMEX.AlnoVia.Base.Dallanor.Database;
 using QUARIMEX.AlnoVia.Base.Dallanor.Database.Tables;
 using QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses;
 using QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses.EMSpowerMeasurement;
-using FV.VeltelinModbusDAL;
-using FV.VeltelinModbusDAL.Device;
+using QUARIMEX.VeltelinModbusDAL;
+using QUARIMEX.VeltelinModbusDAL.Device;
 using SQLite;
 using QUARIMEX.AlnoVia.Base.Modbus.SlaveID;
 
@@ -77,7 +77,7 @@ namespace QUARIMEX.AlnoVia.Base
             // The class name from the table is resolved only inside this assembly's
             // InterfacesClasses namespace. An unknown name makes GetType return null and Activator
             // throw.
-            DallanorBase siDallanor = (DallanorBase)Activator.CreateInstance(System.Reflection.Assembly.GetExecutingAssembly().GetType("FV.AlnoVia.Base.Dallanor.InterfacesClasses."+ selectedInterface.classname));
+            DallanorBase siDallanor = (DallanorBase)Activator.CreateInstance(System.Reflection.Assembly.GetExecutingAssembly().GetType("QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses."+ selectedInterface.classname));
             if (siDallanor == null) return null;
 
             // Setting SlaveID also copies its serial number and firmware into NSerie and

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using QUARIMEX.AlnoVia.Base.Dallanor.Database.Tables;
 using QUARIMEX.AlnoVia.Base.Modbus.SlaveID;
-using FV.VeltelinModbusDAL.Device;
+using QUARIMEX.VeltelinModbusDAL.Device;
 
 namespace QUARIMEX.AlnoVia.Base.Dallanor
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using QUARIMEX.IngeModbusDAL.Device;
+using QUARIMEX.VeltelinModbusDAL.Device;
 
 namespace QUARIMEX.AlnoVia.Base.Dallanor {
     public static class DallanorBaseExtensions
@@ -10,28 +10,28 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor {
         /// </summary>
         public static void EnviarComando(this DallanorBase dallanor, ushort comando, short? data1 = null, short? data2 = null, int retries = 5)
         {
-            dallanor.IngeModbus.EnviarComando(dallanor.DirModbus, comando, data1, data2, retries);
+            dallanor.VeltelinModbus.EnviarComando(dallanor.DirModbus, comando, data1, data2, retries);
         }
 
         public static ushort ReadInputRegister(this DallanorBase dallanor, ushort address, int retries = 1)
         {
-            return dallanor.IngeModbus.ReadInputRegister(dallanor.DirModbus, address, retries);
+            return dallanor.VeltelinModbus.ReadInputRegister(dallanor.DirModbus, address, retries);
         }
 
 
         public static ushort ReadHoldingRegister(this DallanorBase dallanor, ushort address, int retries = 1)
         {
-            return dallanor.IngeModbus.ReadHoldingRegister(dallanor.DirModbus, address, retries);
+            return dallanor.VeltelinModbus.ReadHoldingRegister(dallanor.DirModbus, address, retries);
         }
 
         public static ushort[] ReadInputRegisters(this DallanorBase dallanor, ushort address, ushort n, int retries = 1)
         {
-            return dallanor.IngeModbus.ReadInputRegisters(dallanor.DirModbus, address, n, retries);
+            return dallanor.VeltelinModbus.ReadInputRegisters(dallanor.DirModbus, address, n, retries);
         }
 
         public static ushort[] ReadHoldingRegisters(this DallanorBase dallanor, ushort address, ushort n, int retries = 1)
         {
-            return dallanor.IngeModbus.ReadHoldingRegisters(dallanor.DirModbus, address, n, retries);
+            return dallanor.VeltelinModbus.ReadHoldingRegisters(dallanor.DirModbus, address, n, retries);
         }
 
         /// <summary>
@@ -39,12 +39,12 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor {
         /// </summary>
         public static ModbusResponse WriteHoldingRegisters(this DallanorBase dallanor, ushort address, List<ushort> values, int retries = 0)
         {
-            return dallanor.IngeModbus.WriteHoldingRegisters(dallanor.DirModbus, address, values, retries);
+            return dallanor.VeltelinModbus.WriteHoldingRegisters(dallanor.DirModbus, address, values, retries);
         }
 
         public static ModbusResponse WriteHoldingRegister(this DallanorBase dallanor, ushort address, ushort value, int retries = 0)
         {
-            return dallanor.IngeModbus.WriteHoldingRegister(dallanor.DirModbus, address, value, retries);
+            return dallanor.VeltelinModbus.WriteHoldingRegister(dallanor.DirModbus, address, value, retries);
         }
     }
 }

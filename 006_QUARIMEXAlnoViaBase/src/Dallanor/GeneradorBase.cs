@@ -2,7 +2,7 @@ using System;
 using QUARIMEX.Common;
 using QUARIMEX.AlnoVia.Base.InterfacesIMaquina;
 using QUARIMEX.AlnoVia.Base.Modbus.SlaveID;
-using FV.VeltelinModbusDAL.Device;
+using QUARIMEX.VeltelinModbusDAL.Device;
 
 namespace QUARIMEX.AlnoVia.Base.Dallanor
 {
@@ -64,13 +64,13 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor
 
         public virtual void SendPhiTan(float t)
         {
-            Int16 phiTan = (Int16)Math.Round(t / Int16.MaxValue);
+            int phiTan = (int)Math.Round(t * Int16.MaxValue);
             // Limite superior si es positivo
             if (phiTan > 24876) phiTan = 24876;
             // Limite inferior si es negativo
             if (phiTan < -24876) phiTan = -24876;
 
-            sendCommand(1, phiTan);
+            sendCommand(1, (Int16)phiTan);
         }
     }
 }

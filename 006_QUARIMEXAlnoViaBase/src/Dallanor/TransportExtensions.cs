@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using QUARIMEX.IngeModbusDAL.Device;
-using QUARIMEX.IngeModbusDAL.Exceptions;
-using QUARIMEX.IngeModbusDAL.Exceptions.Responses;
+using QUARIMEX.VeltelinModbusDAL.Device;
+using QUARIMEX.VeltelinModbusDAL.Exceptions;
+using QUARIMEX.VeltelinModbusDAL.Exceptions.Responses;
 
 namespace QUARIMEX.AlnoVia.Base.Dallanor {
     public static class TransportExtensions {
@@ -76,30 +76,30 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor {
         /// Returns only the first register of the reply.
         /// </summary>
         public static ushort ReadInputRegister(this ITransportDevice transport, byte dirModbus, ushort address, int retries = 1) {
-            return transport.SendModbusQR(QUARIMEX.IngeModbusDAL.modbus.PDU_ReadSingleInputRegister(dirModbus, address), retries).URegisters[0];
+            return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadSingleInputRegister(dirModbus, address), retries).URegisters[0];
         }
 
         public static ushort ReadHoldingRegister(this ITransportDevice transport, byte dirModbus, ushort address, int retries = 1) {
-            return transport.SendModbusQR(QUARIMEX.IngeModbusDAL.modbus.PDU_ReadSingleHoldingRegister(dirModbus, address), retries).URegisters[0];
+            return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadSingleHoldingRegister(dirModbus, address), retries).URegisters[0];
         }
 
         public static ushort[] ReadInputRegisters(this ITransportDevice transport, byte dirModbus, ushort address, ushort n, int retries = 1) {
-            return transport.SendModbusQR(QUARIMEX.IngeModbusDAL.modbus.PDU_ReadInputRegisters(dirModbus, address, n), retries).URegisters;
+            return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadInputRegisters(dirModbus, address, n), retries).URegisters;
         }
 
         public static ushort[] ReadHoldingRegisters(this ITransportDevice transport, byte dirModbus, ushort address, ushort n, int retries = 1) {
-            return transport.SendModbusQR(QUARIMEX.IngeModbusDAL.modbus.PDU_ReadHoldingRegisters(dirModbus, address, n), retries).URegisters;
+            return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadHoldingRegisters(dirModbus, address, n), retries).URegisters;
         }
 
         /// <summary>
         /// Writes default to no retries, while reads default to one.
         /// </summary>
         public static ModbusResponse WriteHoldingRegisters(this ITransportDevice transport, byte dirModbus, ushort address, List<ushort> values, int retries = 0) {
-            return transport.SendRequest(QUARIMEX.IngeModbusDAL.modbus.PDU_WriteHoldingRegisters(dirModbus, address, values), retriesOnMessageError: retries);
+            return transport.SendRequest(QUARIMEX.VeltelinModbusDAL.modbus.PDU_WriteHoldingRegisters(dirModbus, address, values), retriesOnMessageError: retries);
         }
 
         public static ModbusResponse WriteHoldingRegister(this ITransportDevice transport, byte dirModbus, ushort address, ushort value, int retries = 0) {
-            return transport.SendRequest(QUARIMEX.IngeModbusDAL.modbus.PDU_WriteSingleHoldingRegister(dirModbus, address, value), retriesOnMessageError: retries);
+            return transport.SendRequest(QUARIMEX.VeltelinModbusDAL.modbus.PDU_WriteSingleHoldingRegister(dirModbus, address, value), retriesOnMessageError: retries);
         }
 
         private static void check(ITransportDevice transport) {

@@ -34,6 +34,7 @@ namespace QUARIMEX.Common.ByteMap
         None = 0,
         Bytes = 0x01,
         Words = 0x2,
+        WordsAndBytes = Bytes | Words,
     }
     #endregion
 

@@ -28,6 +28,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
 		public InverterAlarmTraductor(System.Data.IDbConnection dbConnection, InverterAlarmGroupMask.AlarmGroups AlarmGroup, string LangCode, bool LoadInMemory = false)
 		{
 			mLoadInMemory = LoadInMemory;
+			mLangCode = LangCode;
 			// With this constructor, lookups only work when LoadInMemory is true, because without
 			// the dictionary TraduceSingle returns null and Traduce adds nothing.
 			isSQLITE = false;
@@ -43,6 +44,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
 		public InverterAlarmTraductor(InverterAlarmGroupMask.AlarmGroups AlarmGroup, string LangCode, bool LoadInMemory = false)
 		{
 			mLoadInMemory = LoadInMemory;
+			mLangCode = LangCode;
 			mAlarmGroup = AlarmGroup;
 			if (LoadInMemory)
 			{
@@ -95,6 +97,8 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
 		public InverterAlarmModel TraduceSingle(ulong alarmCode, string curLangCode = null)
 		{
 			string iLangCode = curLangCode != null ? curLangCode : mLangCode;
+			// Cast here: sqlite-net converts a cast inside the query checked, so bit 63 would throw.
+			long code = (long)alarmCode;
             if (!isSQLITE)
             {
                 if (mDiccionario != null && mDiccionario.ContainsKey(iLangCode))
@@ -113,7 +117,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
                     using (SQLiteConnection conn = this.GetConnection())
                     {
                         InverterAlarmModel inverterAlarmModel = (from k in conn.Table<InverterAlarmModel>()
-                                                                 where k.AlarmCode == (long)alarmCode && k.LangCode == iLangCode && k.Group == (int)mAlarmGroup
+                                                                 where k.AlarmCode == code && k.LangCode == iLangCode && k.Group == (int)mAlarmGroup
                                                                  select k).FirstOrDefault<InverterAlarmModel>();
                         if (inverterAlarmModel != null)
                         {
@@ -155,8 +159,9 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
 						}
 						else if (isSQLITE)
 						{
+							long code = (long)mask;
 							InverterAlarmModel inverterAlarmModel2 = (from k in conn.Table<InverterAlarmModel>()
-								where k.AlarmCode == (long)mask && k.LangCode == iLangCode && k.Group == (int)mAlarmGroup
+								where k.AlarmCode == code && k.LangCode == iLangCode && k.Group == (int)mAlarmGroup
 								select k).FirstOrDefault();
 							if (inverterAlarmModel2 != null)
 							{

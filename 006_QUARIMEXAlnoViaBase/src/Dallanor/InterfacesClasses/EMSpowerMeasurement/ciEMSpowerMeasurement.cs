@@ -46,19 +46,17 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses.EMSpowerMeasurement
 
 		public int LeerW1()
 		{
-			// Here the pair is decoded big-endian, while LeerW joins the words low word first; the
-			// two paths can disagree for the same registers.
-			return readInputRegisters(18, 2).ToInt32(bigEndian: true) / 10;
+			return readInputRegisters(18, 2).ToInt32(swapOrder: true) / 10;
 		}
 
 		public int LeerW2()
 		{
-			return readInputRegisters(20, 2).ToInt32(bigEndian: true) / 10;
+			return readInputRegisters(20, 2).ToInt32(swapOrder: true) / 10;
 		}
 
 		public int LeerW3()
 		{
-			return readInputRegisters(22, 2).ToInt32(bigEndian: true) / 10;
+			return readInputRegisters(22, 2).ToInt32(swapOrder: true) / 10;
 		}
 
 		public int[] LeerW()

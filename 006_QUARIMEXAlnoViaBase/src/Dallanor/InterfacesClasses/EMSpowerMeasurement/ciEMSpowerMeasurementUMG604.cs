@@ -74,19 +74,17 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses.EMSpowerMeasurement
 
 		public int LeerW1()
 		{
-			// LeerW1 to LeerW3 decode with bigEndian: false, while LeerW joins the words high
-			// first.
-			return readInputRegisters(19020, 2).FloatToInt32(bigEndian: false);
+			return readInputRegisters(19020, 2).FloatToInt32(swapOrder: false);
 		}
 
 		public int LeerW2()
 		{
-			return readInputRegisters(19022, 2).FloatToInt32(bigEndian: false);
+			return readInputRegisters(19022, 2).FloatToInt32(swapOrder: false);
 		}
 
 		public int LeerW3()
 		{
-			return readInputRegisters(19024, 2).FloatToInt32(bigEndian: false);
+			return readInputRegisters(19024, 2).FloatToInt32(swapOrder: false);
 		}
 
 		public int[] LeerW()

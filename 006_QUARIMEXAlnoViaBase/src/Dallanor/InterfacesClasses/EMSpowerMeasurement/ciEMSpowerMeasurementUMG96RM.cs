@@ -73,19 +73,17 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses.EMSpowerMeasurement
 
 		public int LeerW1()
 		{
-			// The single phase reads use bigEndian: false, while LeerW builds the value with the
-			// first register as the high word.
-			return readInputRegisters(19020, 2).FloatToInt32(bigEndian: false);
+			return readInputRegisters(19020, 2).FloatToInt32(swapOrder: false);
 		}
 
 		public int LeerW2()
 		{
-			return readInputRegisters(19022, 2).FloatToInt32(bigEndian: false);
+			return readInputRegisters(19022, 2).FloatToInt32(swapOrder: false);
 		}
 
 		public int LeerW3()
 		{
-			return readInputRegisters(19024, 2).FloatToInt32(bigEndian: false);
+			return readInputRegisters(19024, 2).FloatToInt32(swapOrder: false);
 		}
 
 		public int[] LeerW()
