@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database;
 using QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database.Managers;
-using QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database.Enumerations;
 using QUARIMEX.AlnoVia.Maquinas.___Dallanor___.modbus;
 using System.Linq;
 using QUARIMEX.Common.Logger;

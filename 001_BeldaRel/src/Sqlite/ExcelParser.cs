@@ -1,4 +1,3 @@
-using QUARIMEX.Common.Excel;
 
 namespace BeldaRel.Sqlite
 {

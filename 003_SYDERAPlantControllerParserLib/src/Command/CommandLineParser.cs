@@ -52,9 +52,9 @@ namespace SYDERA_PlantControllerParserLib.Command
 
                         if (input.StartsWith("--"))
                         {
-                            // Throws NullReferenceException for an unknown long option. The long
-                            // form also never sets Exists.
+                            // Throws NullReferenceException for an unknown long option.
                             opt = Options.Find(delegate (CommandOption d) { return (d.Long == input.Replace("--","")); });
+                            opt.Exists = true;
                             if (opt.WithParam)
                             {
                                 state = ParseState.seekValue;

@@ -51,9 +51,9 @@ namespace SYDERA_PlantControllerParserLib.Parser
             // the maps this call fills.
             Parse(false);
 
-            File.WriteAllLines(outDir + @"\Online_" + Header + @"_"+versionFw+".sql", sqlGenerator.DumpOnline(OnlineRegisters));
-            File.WriteAllLines(outDir + @"\HR_" + Header + @"_"+versionFw+".sql", sqlGenerator.DumpHolding(HoldingRegisters));
-            File.WriteAllLines(outDir + @"\CustomTypes_" + Header + @"_"+versionFw+".sql", sqlGenerator.DumpCustomTypes());
+            File.WriteAllLines(Path.Combine(outDir, "Online_" + Header + @"_"+versionFw+".sql"), sqlGenerator.DumpOnline(OnlineRegisters));
+            File.WriteAllLines(Path.Combine(outDir, "HR_" + Header + @"_"+versionFw+".sql"), sqlGenerator.DumpHolding(HoldingRegisters));
+            File.WriteAllLines(Path.Combine(outDir, "CustomTypes_" + Header + @"_"+versionFw+".sql"), sqlGenerator.DumpCustomTypes());
 
             FirmwareVersion fwVersion = new FirmwareVersion();
             fwVersion.IdFw = parteConst;
@@ -76,7 +76,7 @@ namespace SYDERA_PlantControllerParserLib.Parser
 
             sw.WriteLine(sqlGenerator.DumpObjectSQL(fwVersion, "FirmwareVersion"));
             
-            File.WriteAllText(outDir + @"\FirmwareVersion_" + Header + @"_"+versionFw+".sql", sw.ToString());
+            File.WriteAllText(Path.Combine(outDir, "FirmwareVersion_" + Header + @"_"+versionFw+".sql"), sw.ToString());
 
             // Publica un resumen ene l AppOutput
             Console.WriteLine("Publicados Online: {0}", OnlineMap.Count);
@@ -166,21 +166,19 @@ namespace SYDERA_PlantControllerParserLib.Parser
 
                 // A row with a description but no type name is ignored. A name already present is
                 // ignored too, so the first definition wins.
-                if (typeName != null && EnumerationGet(typeName) == null)
+                if (typeName != null && EnumerationGet("PlCtl" + typeName) == null)
                 {
                     if (mLogger != null)
                         mLogger.WriteInfo(String.Format("Parseando enumeración : {0}", typeName));
 
-                    // The Id is "PlCtl" plus the sheet name, while EnumerationGet compares against
-                    // the raw name. That means the duplicate check above compares the raw name
-                    // with prefixed Ids.
+                    // The Id is "PlCtl" plus the sheet name, so the duplicate check above looks up
+                    // the prefixed name.
                     cType = new CustomType {Id ="PlCtl"+ typeName, Type = "enum", BasicType = "ushort"};
                     bool isFlag = false;
                     eNumsDictionary.Add(cType, ParseCustomTypeDescription(cType, description, ref isFlag));
-                    // If any entry was a "Bit n:" entry, the type's Id is overwritten with "flag"
-                    // after being added to the dictionary.
+                    // If any entry was a "Bit n:" entry, the type is a flag rather than an enum.
                     if (isFlag)
-                        cType.Id = "flag";
+                        cType.Type = "flag";
                 }
                 lineCounter++;
             }
