@@ -98,7 +98,7 @@ namespace BeldaRel {
         /// Writes Values down a single column starting at Row, one cell per value. It always
         /// returns false whatever the individual writes did.
         /// </summary>
-        protected bool SetCellRangeValues(Excel.Worksheet sheet, int Col, int Row, Object[] Values)
+        protected bool SetCellRangeValues(Excel.Worksheet sheet, int Col, int Row, params Object[] Values)
         {
             int row = Row;
             foreach (Object v in Values)
