@@ -97,7 +97,7 @@ namespace Tests
             return sw.ToString();
         }
 
-        static List<object[]> Query(IDbConnection db, string sql)
+        internal static List<object[]> Query(IDbConnection db, string sql)
         {
             List<object[]> rows = new List<object[]>();
             using (IDbCommand cmd = db.CreateCommand())

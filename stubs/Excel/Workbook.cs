@@ -29,8 +29,14 @@ namespace Microsoft.Office.Interop.Excel
             get { return new Sheets(mBook); }
         }
 
+        /// <summary>
+        /// A workbook opened for editing is saved unless SaveChanges is false (missing counts as the
+        /// user accepting Excel's prompt).
+        /// </summary>
         public void Close(object SaveChanges, object Filename, object RouteWorkbook)
         {
+            if (!mReadOnly && !(SaveChanges is bool save && !save))
+                mBook.Save();
             mOwner.Closed(this);
             mBook.Dispose();
         }

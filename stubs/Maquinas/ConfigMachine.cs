@@ -4,5 +4,7 @@ namespace QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database
 {
     public class ConfigMachine
     {
+        public string id { get; set; }
+        public string value { get; set; }
     }
 }

@@ -6,5 +6,16 @@ namespace QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database
 {
     public class DataRegister : ModbusItem
     {
+        public string Permission { get; set; }
+        /// <summary>
+        /// "alarms" for the alarm registers.
+        /// </summary>
+        public string Special { get; set; }
+        public string Key { get; set; }
+
+        public override UserLevel ReadPermission
+        {
+            get { return UserLevels.Parse(Permission); }
+        }
     }
 }

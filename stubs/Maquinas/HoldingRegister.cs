@@ -7,13 +7,23 @@ namespace QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database
 {
     public class HoldingRegister : ModbusItem
     {
+        public string Read { get; set; }
+        public string Write { get; set; }
+        public int FileExportable { get; set; }
+
+        public override UserLevel ReadPermission
+        {
+            get { return UserLevels.Parse(Read); }
+        }
+
+        public UserLevel WritePermission
+        {
+            get { return UserLevels.Parse(Write); }
+        }
     }
 
     public class HoldingRegisterPlantController : HoldingRegister
     {
-        public string Read { get; set; }
-        public string Write { get; set; }
-        public double Scale { get; set; }
         public int IdAlarm { get; set; }
         public int IdMax { get; set; }
         public int IdMin { get; set; }

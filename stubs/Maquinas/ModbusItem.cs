@@ -16,6 +16,21 @@ namespace QUARIMEX.AlnoVia.Maquinas.___Dallanor___.modbus
         public int Offset { get; set; }
         public int StartBit { get; set; }
         public int Length { get; set; }
+        public string OutFormat { get; set; }
+        /// <summary>
+        /// 100000 divided by the sheet's scale; null when the sheet gives none.
+        /// </summary>
+        public float? Scale { get; set; }
+        public int Flags { get; set; }
+        public int Version { get; set; }
+
+        /// <summary>
+        /// Level allowed to read the item; each register kind reads it from its own permission text.
+        /// </summary>
+        public virtual Database.UserLevel ReadPermission
+        {
+            get { return Database.UserLevel.Nobody; }
+        }
 
         public int ModbusOffset
         {

@@ -7,5 +7,11 @@ namespace QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database
     public class OnlineRegister : ModbusItem
     {
         public string Permission { get; set; }
+        public int Stringkits { get; set; }
+
+        public override UserLevel ReadPermission
+        {
+            get { return UserLevels.Parse(Permission); }
+        }
     }
 }

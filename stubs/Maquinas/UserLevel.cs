@@ -8,6 +8,20 @@ namespace QUARIMEX.AlnoVia.Maquinas.___Dallanor___.Database
         Installer,
         Service,
         Dorvetec,
-        None
+        None,
+        Usuario,
+        Nobody
+    }
+
+    static class UserLevels
+    {
+        /// <summary>
+        /// A level stored by name; a missing or unknown name is Nobody.
+        /// </summary>
+        internal static UserLevel Parse(string name)
+        {
+            UserLevel level;
+            return System.Enum.TryParse(name, out level) ? level : UserLevel.Nobody;
+        }
     }
 }

@@ -152,9 +152,8 @@ namespace TorvoTra.Parser
                 {
                     if (rowParser.GetColValue("traductionid") == null)
                     {
-                        // Writes the generated id back into the sheet when the cell was empty;
-                        // currNpack-1 is passed as the row argument.
-                        SetCellRangeValues(ws, rowParser.GetColIndex("traductionid"), currNpack-1, new[] { modbusRecord.Name });
+                        // Writes the generated id back into the sheet when the cell was empty.
+                        SetCellRangeValues(ws, rowParser.GetColIndex("traductionid"), currNpack, new[] { modbusRecord.Name });
                     }
                 }
                 modbusRecord.Type = TypesHelper.GetEquivalentFormatString(rowParser.GetColValue("type"));

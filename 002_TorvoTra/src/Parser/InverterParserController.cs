@@ -1561,7 +1561,7 @@ namespace TorvoTra.Parser
 
                 if ( this.mDumpLanguagesToExcel)
                 {
-                    SetCellRangeValues(ws, rowParser.GetColIndex("traductionid"), row, newHR.Name);
+                    SetCellRangeValues(ws, rowParser.GetColIndex("traductionid"), rowParser.ParsedRowNumber(), newHR.Name);
                 }
 
                 TypeClassParser tipoPadre = null;
