@@ -19,6 +19,12 @@ namespace QUARIMEX.Common.LightWebServer
         // all these only apply to file requests, other handlers can speciy what they want
         private string _relativeRootPath = string.Empty;
         private string _index = "index.html";
+        private string _appName = null;
+
+        /// <summary>
+        /// Host part of the listener prefix; "*" binds all interfaces, "127.0.0.1" only this machine.
+        /// </summary>
+        public string Host { get; set; } = "*";
 
         private HttpListener _listener;
 
@@ -50,14 +56,21 @@ namespace QUARIMEX.Common.LightWebServer
         
         /// <summary>
         /// Accepting continues until the listener stops; GetContext then throws on this thread,
-        /// which ends the loop.
+        /// and catching it here ends the loop.
         /// </summary>
         void worker()
         {
-            while (_listener.IsListening)
+            try
             {
-                // Each request runs on the thread pool so a slow handler does not block accepting.
-                ThreadPool.QueueUserWorkItem(listenerCallback, _listener.GetContext());
+                while (_listener.IsListening)
+                {
+                    // Each request runs on the thread pool so a slow handler does not block accepting.
+                    ThreadPool.QueueUserWorkItem(listenerCallback, _listener.GetContext());
+                }
+            }
+            catch (Exception ex)
+            {
+                RConsole.WriteLine(LogLevel.Verbose, "http server: stopped accepting: {0}", ex.Message);
             }
         }
         
@@ -68,15 +81,16 @@ namespace QUARIMEX.Common.LightWebServer
             {
                 /// set up the web server
                 _listener = new HttpListener();
+                _appName = appName;
                 if (!string.IsNullOrEmpty(appName))
                 {
                     // The "*" host binds all interfaces; on Windows this usually needs a URL ACL
                     // or admin rights.
-                    _listener.Prefixes.Add("http://*:{0}/{1}/".FormattedWith(port, appName));
+                    _listener.Prefixes.Add("http://{2}:{0}/{1}/".FormattedWith(port, appName, Host));
                 }
                 else
                 {
-                    _listener.Prefixes.Add("http://*:{0}/".FormattedWith(port));
+                    _listener.Prefixes.Add("http://{1}:{0}/".FormattedWith(port, Host));
                 }
                 _listener.Start();
 
@@ -109,6 +123,11 @@ namespace QUARIMEX.Common.LightWebServer
                 // RemoveEmptyEntries collapses repeated and trailing slashes, so "/a//b/" becomes
                 // ["a","b"].
                 string[] parts = context.Request.Url.AbsolutePath.Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
+                // The listener prefix "/<appName>/" is not part of the routes nor of the files.
+                if (!string.IsNullOrEmpty(_appName))
+                {
+                    parts = parts.Skip(1).ToArray();
+                }
                 string path = "";
                 foreach (string s in parts)
                 {
@@ -160,12 +179,16 @@ namespace QUARIMEX.Common.LightWebServer
                         catch(Exception e)
                         {
                             RConsole.WriteLine(LogLevel.Warning, "httpserver: exception processing request {0} method {1} ex {2}",path,context.Request.HttpMethod,e.Message);
-                            // Only the handler's exception is answered with 500; on a method
-                            // mismatch no reply is written.
+                            // The handler's exception is answered with 500; a method mismatch
+                            // with 405.
                             context.Response.WriteInternalServerError();
                         }
                     else
+                    {
                         RConsole.WriteLine(LogLevel.Warning, "lightservice: cannot exec {0} op available {1}", context.Request.HttpMethod, bucket.RegEx);
+                        context.Response.StatusCode = (int)HttpStatusCode.MethodNotAllowed;
+                        context.Response.Close();
+                    }
 
                     return;
                 }

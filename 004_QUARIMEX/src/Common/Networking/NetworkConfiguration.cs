@@ -132,7 +132,8 @@ namespace QUARIMEX.Common.Networking {
             if (uNet == null) 
                 return null;
             
-            if (net.GetIPProperties().GetIPv4Properties().IsDhcpEnabled)
+            // IsDhcpEnabled throws PlatformNotSupportedException on Linux, so it is asked only elsewhere.
+            if (!FVEnvironment.IsHostedOnLinux() && net.GetIPProperties().GetIPv4Properties().IsDhcpEnabled)
                 return new NetworkConfiguration(false, false);
 
             GatewayIPAddressInformation gw = net.GetIPProperties().GatewayAddresses.FirstOrDefault();

@@ -370,7 +370,8 @@ namespace QUARIMEX.Common.UDPDiscovery {
         }
 
         /// <summary>
-        /// Errors from shutting down the socket are ignored.
+        /// Errors from shutting down the socket are ignored (on Linux an unconnected UDP socket
+        /// refuses the shutdown); the socket is closed either way.
         /// </summary>
         public void Dispose() 
         {
@@ -379,10 +380,10 @@ namespace QUARIMEX.Common.UDPDiscovery {
 	                mUdpClient.Client != null)
 	            {
 	                mUdpClient.Client.Shutdown(SocketShutdown.Both);
-	                mUdpClient.Close();
 	            }
 			} catch {
 			}
+			if (mUdpClient != null) mUdpClient.Close();
         }
     }
 }

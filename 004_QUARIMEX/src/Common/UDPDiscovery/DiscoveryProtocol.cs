@@ -9,7 +9,10 @@ namespace QUARIMEX.Common.UDPDiscovery
         public static class Addresses
         {
             public static readonly IPAddress BroadcastIP = IPAddress.Broadcast;
-            public static readonly IPEndPoint BroadcastSendEP = new IPEndPoint(BroadcastIP, 30718);
+            /// <summary>
+            /// Where requests are sent; settable so runs and tests can point it at this machine.
+            /// </summary>
+            public static IPEndPoint BroadcastSendEP = new IPEndPoint(BroadcastIP, 30718);
         }
 
         public static class DiscoveredPorts

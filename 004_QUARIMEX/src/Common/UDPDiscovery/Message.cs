@@ -142,11 +142,11 @@ namespace QUARIMEX.Common.UDPDiscovery {
         }
 
         /// <summary>
-        /// A missing dhcp key is shown as static. With any dhcp value and no ip, only the no-lease
+        /// A missing dhcp key or dhcp=0 is shown as static. With dhcp=1 and no ip, only the no-lease
         /// note is returned. DNS and interface lines appear only when the interface key is present.
         /// </summary>
         public string Info() {
-            if (DHCP == null) return String.Format("Protocol Vers.:   {0}", Version == null ? "0" : Version)+System.Environment.NewLine +
+            if (DHCP != true) return String.Format("Protocol Vers.:   {0}", Version == null ? "0" : Version)+System.Environment.NewLine +
                                      (Firwmare != null ? String.Format("Firmware:         {0}", Firwmare)+System.Environment.NewLine : "") +
                                       String.Format("MAC Address:      {0}", Mac) + System.Environment.NewLine + System.Environment.NewLine +
                                       String.Format("IP Address:       {0} (static)", IPAdress) + System.Environment.NewLine +

@@ -35,8 +35,8 @@ namespace QUARIMEX.Common.Updates
         //Constantes
         public const ushort BETA = 9;
         public const ushort BLEEDINGEDGE = 5;
-        //URL SERVIDOR
-        private const string ServidorFTP = "ftp://ftp.updates.example/";
+        //URL SERVIDOR (ajustable: p.ej. "file:///carpeta/local/" en pruebas)
+        public static string ServidorFTP = "ftp://ftp.updates.example/";
 
         private const string _NombreFicheroRelease = "Release";
         private const string _NombreFicheroRevision = "Revision";
@@ -261,7 +261,8 @@ namespace QUARIMEX.Common.Updates
                 return false;
             else
             {
-                if (_isAdministrator())
+                // WindowsIdentity only exists on Windows; elsewhere the check is skipped.
+                if (!FVEnvironment.IsHostedOnLinux() && _isAdministrator())
                 {
                     NombreEXE = sr.ReadLine();
                     return true;
