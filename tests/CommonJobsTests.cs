@@ -53,7 +53,7 @@ namespace Tests
     {
         static readonly IPEndPoint DeviceEP = new IPEndPoint(IPAddress.Loopback, DiscoveryProtocol.DiscoveredPorts.Source);
         readonly string dir = Directory.CreateTempSubdirectory("part004-").FullName;
-        readonly HttpClient client = new HttpClient(new HttpClientHandler { UseProxy = false });
+        readonly HttpClient client = new HttpClient(new HttpClientHandler { UseProxy = false }) { Timeout = TimeSpan.FromSeconds(10) };
 
         public void Dispose()
         {
