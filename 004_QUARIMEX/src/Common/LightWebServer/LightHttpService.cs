@@ -84,7 +84,7 @@ namespace QUARIMEX.Common.LightWebServer
                 _appName = appName;
                 if (!string.IsNullOrEmpty(appName))
                 {
-                    // The "*" host binds all interfaces; on Windows this usually needs a URL ACL
+                    // The default "*" Host binds all interfaces; on Windows this usually needs a URL ACL
                     // or admin rights.
                     _listener.Prefixes.Add("http://{2}:{0}/{1}/".FormattedWith(port, appName, Host));
                 }
