@@ -132,7 +132,7 @@ namespace QUARIMEX.Common.Networking {
             if (uNet == null) 
                 return null;
             
-            // IsDhcpEnabled throws PlatformNotSupportedException on Linux, so it is asked only elsewhere.
+            // IsDhcpEnabled throws PlatformNotSupportedException on Linux, so it is asked only off Linux.
             if (!FVEnvironment.IsHostedOnLinux() && net.GetIPProperties().GetIPv4Properties().IsDhcpEnabled)
                 return new NetworkConfiguration(false, false);
 
