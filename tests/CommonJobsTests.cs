@@ -250,12 +250,15 @@ namespace Tests
         [Fact]
         public void UpdaterDownloadsANewerReleaseOrRevisionFromTheServerFolder()
         {
-            // The worker names the program by the entry assembly's description.
-            var name = FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location).FileDescription;
+            // The worker names the program by the entry assembly's description and compares a
+            // dotted release with that program's version, not with this library's (1.0.0.0).
+            var program = FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location);
+            var name = program.FileDescription;
+            string older = (program.FileMajorPart - 1) + ".0", newer = (program.FileMajorPart + 1) + ".1";
             foreach (var kind in new[] { "Release", "Revision" })
             {
                 var folder = Directory.CreateDirectory(Path.Combine(dir, "server", kind, name)).FullName;
-                File.WriteAllLines(Path.Combine(folder, kind), new[] { kind == "Release" ? "99.0" : "999999999", kind + ".exe" });
+                File.WriteAllLines(Path.Combine(folder, kind), new[] { "999999999", kind + ".exe" });
                 File.WriteAllText(Path.Combine(folder, kind + ".exe"), "new " + kind);
             }
             var temp = Directory.CreateDirectory(Path.Combine(dir, "temp")).FullName;
@@ -270,13 +273,19 @@ namespace Tests
                 Environment.SetEnvironmentVariable("TMPDIR", temp);
                 Updater.ServidorFTP = new Uri(Path.Combine(dir, "server")).AbsoluteUri + "/";
                 SynchronizationContext.SetSynchronizationContext(ui);
-                foreach (var forceRevision in new[] { false, true })
+                foreach (var (release, forceRevision) in new[] { (older, false), (newer, false), (newer, true) })
                 {
+                    File.WriteAllLines(Path.Combine(dir, "server", "Release", name, "Release"), new[] { release, "Release.exe" });
                     argUpdater got = null;
                     new Updater(forceRevision).NewVersionHandler += (s, e) => got = e.Datos;
                     Assert.True(ui.Posted.TryTake(out var completed, 10000));
                     completed();
                     Assert.False(Directory.Exists(stale));
+                    if (release == older)
+                    {
+                        Assert.Null(got);
+                        continue;
+                    }
                     Assert.StartsWith(temp, got.EXEfile);
                     Assert.Equal("new " + got.tipoVer, File.ReadAllText(got.EXEfile));
                     Assert.Equal(forceRevision ? QUARIMEX.Common.Updates.Version.Revision : QUARIMEX.Common.Updates.Version.Release, got.tipoVer);

@@ -39,16 +39,19 @@ namespace Tests
                     ws.Cell(row, c + 1).Value = XLCellValue.FromObject(cells[c]);
         }
 
-        string MakeWorkbook()
+        string MakeWorkbook(bool enumerations = true)
         {
             string path = Path.Combine(mDir, "plant.xlsx");
             using (XLWorkbook wb = new XLWorkbook())
             {
-                IXLWorksheet en = wb.AddWorksheet("ENUMERATIONS");
-                Row(en, 1, "TYPE", "VALUES");
-                Row(en, 2, "STATE", "0:Off;1:On;2:Fault");
-                Row(en, 3, "ALARMS", "Bit 0:Overtemp;Bit 3:Grid");
-                Row(en, 4, "STATE", "0:Repeated");
+                if (enumerations)
+                {
+                    IXLWorksheet en = wb.AddWorksheet("ENUMERATIONS");
+                    Row(en, 1, "TYPE", "VALUES");
+                    Row(en, 2, "STATE", "0:Off;1:On;2:Fault");
+                    Row(en, 3, "ALARMS", "Bit 0:Overtemp;Bit 3:Grid");
+                    Row(en, 4, "STATE", "0:Repeated");
+                }
 
                 IXLWorksheet sum = wb.AddWorksheet("ADDRESSES SUMMARY");
                 Row(sum, 1, "CATEGORY", "SUBCATEGORY", "MIN", "MAX", "ROWS", "TYPE");
@@ -155,6 +158,19 @@ namespace Tests
 
             Assert.Equal(new[] { "PLC FFF1000 _ OnlineRegister 100", "PLC FFF1000 _ HoldingRegisterPlantController 100" },
                 Query(db, "select Id, IdFw, Name, Type, Version from FirmwareVersion").Select(r => string.Join(" ", r)));
+        }
+
+        [Fact]
+        public void WorkbookWithoutEnumerationsStillGivesTheFourFiles()
+        {
+            string outDir = Path.Combine(mDir, "out");
+
+            string stdout = Run(0, "-f", MakeWorkbook(false), "-o", outDir);
+
+            Assert.Contains("[Error] No se encontro la HOJA ENUMERATIONS", stdout);
+            Assert.Contains("Publicados Types: 0", stdout);
+            Assert.Equal(4, Directory.GetFiles(outDir).Length);
+            Assert.DoesNotContain("insert", File.ReadAllText(Path.Combine(outDir, "CustomTypes____.sql")), StringComparison.OrdinalIgnoreCase);
         }
 
         [Fact]

@@ -235,11 +235,12 @@ namespace Tests
         [Fact]
         public void Abs1004PropertiesMustAllBeThere()
         {
+            // A faulty workbook checked after a good one in the same process is still refused.
+            Assert.Equal(Path.Combine(mDir, "ABS1004AA.01.rmap"), Parse(MakeWorkbook("ABS1004AA.map.01.xlsx", "ABS1004", Abs1004), mDir));
+
             object[][] noPac = Abs1004.Where(r => r.Length == 0 || (string)r[0] != "PAC").ToArray();
             Exception ex = Assert.Throws<Exception>(() => Parse(MakeWorkbook("ABS1004AA.map.01.xlsx", "ABS1004", noPac), mDir));
             Assert.Equal("Property PAC required", ex.Message);
-
-            Assert.Equal(Path.Combine(mDir, "ABS1004AA.01.rmap"), Parse(MakeWorkbook("ABS1004AA.map.01.xlsx", "ABS1004", Abs1004), mDir));
         }
 
         [Fact]

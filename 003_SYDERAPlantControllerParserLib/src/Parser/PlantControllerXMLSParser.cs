@@ -126,6 +126,7 @@ namespace SYDERA_PlantControllerParserLib.Parser
             Worksheet sheet = GetSheet("ENUMERATIONS");
             if (sheet == null)
             {
+                sqlGenerator.InsertCustomDictionary(eNumsDictionary);
                 if(mLogger != null)
                     mLogger.WriteError("No se encontro la HOJA ENUMERATIONS");
                 return;

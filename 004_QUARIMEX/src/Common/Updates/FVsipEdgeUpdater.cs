@@ -216,7 +216,7 @@ namespace QUARIMEX.Common.Updates
                 if (ReleaseDisponible.Contains("."))
                 {
                     System.Version VReleaseDisponible = new System.Version(ReleaseDisponible);
-                    System.Version VReleaseActual = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+                    System.Version VReleaseActual = new System.Version(VInfo.FileMajorPart, VInfo.FileMinorPart, VInfo.FileBuildPart, VInfo.FilePrivatePart);
                     if (VReleaseDisponible == null || VReleaseDisponible <= VReleaseActual)
                         return false;                   
 

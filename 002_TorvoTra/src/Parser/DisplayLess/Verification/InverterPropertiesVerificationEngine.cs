@@ -48,12 +48,13 @@ namespace TorvoTra.Parser.DisplayLess.Verification
         public abstract void VerifyProperty(Parser.DisplayLess.JsonObjs.PropertiesJsonObj properties);
 
         /// <summary>
-        /// Verified flags on the checks are never reset here, so a second run can pass on results
-        /// from the first.
+        /// Each run starts with every check unverified, so a run never passes on results from an
+        /// earlier one.
         /// </summary>
         public void Verify(List<Parser.DisplayLess.JsonObjs.PropertiesJsonObj> properties)
         {
             Errors.Clear();
+            mPropVerificators.ForEach(p => p.Verified = false);
             foreach (Parser.DisplayLess.JsonObjs.PropertiesJsonObj mProperties in properties)
             {
                 VerifyProperty(mProperties);

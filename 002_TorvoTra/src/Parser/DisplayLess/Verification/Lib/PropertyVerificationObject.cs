@@ -20,7 +20,7 @@ namespace TorvoTra.Parser.DisplayLess.Verification.Lib
         List<string> mValues { get; set; }
         List<string> mMasks { get; set; }
 
-        public bool Verified { get; private set; }
+        public bool Verified { get; internal set; }
 
         List<string> Errors = new List<string>();
 
