@@ -6,7 +6,7 @@ namespace QUARIMEX.i18n
 {
     static public class EnumExtensions
     {
-        static Dictionary<Type, Dictionary<Enum, string>> dd;
+        static Dictionary<Type, Dictionary<Enum, string>> dd = new Dictionary<Type, Dictionary<Enum, string>>();
 
         static public string Geti18nName(this Enum val)
         {
@@ -47,9 +47,10 @@ namespace QUARIMEX.i18n
 
                     dd[t].Add(val, valor);
                 }
+
+                // Read under the same lock as the add, so no other thread changes dd meanwhile.
+                return dd[t][val];
             }
-            // The read happens outside the lock, after the entry was added inside it.
-            return dd[t][val];
         }
     }
 }

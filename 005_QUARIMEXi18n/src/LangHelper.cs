@@ -7,7 +7,7 @@ namespace QUARIMEX.i18n
 {
     static public class LangHelper
     {
-        static Dictionary<FieldInfo, string> cache;
+        static Dictionary<FieldInfo, string> cache = new Dictionary<FieldInfo, string>();
         
         
         static System.Random mRandomGenerator = new System.Random();
@@ -35,10 +35,10 @@ namespace QUARIMEX.i18n
                         cache.Add(campo, campo.ToString() + "." + mRandomGenerator.Next(200000, 300000));
                     }
                 }
+
+                // Read under the same lock as the add, so no other thread changes cache meanwhile.
+                return cache[campo];
             }
-         
-            // Read outside the lock once the entry exists.
-            return cache[campo];
         }
     }
 }
