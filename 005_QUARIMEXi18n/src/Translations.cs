@@ -69,8 +69,8 @@ public class Translations
 
     /// <summary>
     /// The text gives the entry rule for the value: an integer in thousandths within [940, 1000].
-    /// For example, 0,828 is entered as 828. That example lies below the stated range of 940, so
-    /// any change to the range should also update the example.
+    /// For example, 0,985 is entered as 985. That example lies within the stated range, so any
+    /// change to the range should also update the example.
     /// </summary>
     public class CosPhi
     {
@@ -78,7 +78,7 @@ public class Translations
         {
             // The quotes are escaped so that the label shows "Coseno de Phi" in literal quotation
             // marks.
-            return "En milésimas, en el intervalo [940, 1000]. Por ejemplo para un \"Coseno de Phi\" de 0,828 se debe introducir 828.";
+            return "En milésimas, en el intervalo [940, 1000]. Por ejemplo para un \"Coseno de Phi\" de 0,985 se debe introducir 985.";
         }
     }
 
@@ -1639,7 +1639,7 @@ public class Translations
     {
         public override string ToString()
         {
-            return "ROMANI" ;
+            return "ROMANIA" ;
         }
     }
 
