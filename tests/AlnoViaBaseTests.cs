@@ -46,6 +46,7 @@ namespace Tests
                     new sfInterfaces { Identifier = "STO1P", FwVersion = "_A", classname = "ciStorage1Play_A" },
                     new sfInterfaces { Identifier = "STO1P", FwVersion = "_C", classname = "ciStorage1Play_N" },
                     new sfInterfaces { Identifier = "STO1P", FwVersion = "_F", classname = "ciStoragePower_" },
+                    new sfInterfaces { Identifier = "PWB", FwVersion = "_C", classname = "ciStoragePower_" },
                     new sfInterfaces { Identifier = "PWB", FwVersion = "_A", classname = "ciStoragePower_B" } });
             }
             using (var db = new SQLiteConnection(Path.Combine(dir, "alarms", "IaDB.db")))
@@ -115,6 +116,9 @@ namespace Tests
             Assert.Equal("ABH1000_D", inv.CFirmware);
             Assert.Equal("1Play Storage", inv.DBIdent.Name);
             Assert.IsType<ciStorage1Play_A>(factory.Identify(bus, 2, true));
+            // PWB rows _C, _A against firmware _A: the first row is above the firmware, _A is taken.
+            Inverter(6, "PWB000000001", "ABP1000_A");
+            Assert.Equal("ciStoragePower_B", factory.Identify(bus, 6, true).GetType().Name);
 
             DallanorBase plain = factory.Identify(bus, 1);
             Assert.Equal(typeof(DallanorBase), plain.GetType());

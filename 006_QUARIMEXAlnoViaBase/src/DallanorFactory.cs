@@ -51,8 +51,8 @@ namespace QUARIMEX.AlnoVia.Base
             //search higher or eq and lower version than actual firmware
             sfInterfaces selectedInterface = null;
             // The first row is taken as is. A later row replaces it only if its FwVersion is not
-            // above the device firmware and is above the current choice. Rows 1.0, 1.2 and 2.0
-            // against device firmware 1.5 give 1.2.
+            // above the device firmware and is above the current choice, or the current choice is
+            // above the device firmware. Rows 1.0, 1.2 and 2.0 against device firmware 1.5 give 1.2.
             foreach (sfInterfaces iface in interfaces)
             {
                 if (selectedInterface == null)
@@ -64,7 +64,7 @@ namespace QUARIMEX.AlnoVia.Base
                     
                     if (ifVersion < slaveId.Firmware.Version || ifVersion == slaveId.Firmware.Version)
                     {
-                        if (ifVersion > cuVersion)
+                        if (ifVersion > cuVersion || cuVersion > slaveId.Firmware.Version)
                             selectedInterface = iface;
                     }
                 }
