@@ -241,8 +241,10 @@ namespace Tests
 
             var u = bus.AddUnit(6);
             u.SetInput(0x27, 512);
+            u.SetInput(0x29, 0xFC18);
             var block = new ciBatteryPowerblock_ { VeltelinModbus = bus, DirModbus = 6 };
             Assert.Equal(512, block.LeerVBat());
+            Assert.Equal(-1000, block.LeerPac());
             block.Start();
             block.SendOperationMode(2);
             block.RefreshWatchdog(30);
@@ -269,7 +271,7 @@ namespace Tests
             var wm = (IWattmeter)factory.Identify(bus, 3);
 
             WattInputRegs r = wm.ReadInputRegs();
-            Assert.Equal(new int[] { 2300, 2310, 123, 1000, 1500, -200, 2300, 2500, 300, 1, 5002 },
+            Assert.Equal(new int[] { 2300, 2310, 123, 1000, 1500, -200, 2300, 2500, 300, 980, 5002 },
                 new int[] { r.V_R, r.V_S, r.A_R, r.W_R, r.W_S, r.W_T, r.W, r.VA, r.VAr, r.PF, r.Hz });
             Assert.Equal(new[] { 1000, 1500, -200 }, new[] { wm.LeerW1(), wm.LeerW2(), wm.LeerW3() });
             Assert.Equal(new[] { 1000, 1500, -200 }, wm.LeerW());

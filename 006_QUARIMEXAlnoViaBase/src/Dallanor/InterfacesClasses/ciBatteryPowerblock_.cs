@@ -13,8 +13,8 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         }
 
         public override int LeerPac() {
-            // Not cast to short, so the result is always 0 to 65535.
-            return this.ReadInputRegister(0x29); // 41
+            // Signed 16-bit, so charging reads negative.
+            return (short)this.ReadInputRegister(0x29); // 41
         }
 
         public override DateTime LeerFecha() {

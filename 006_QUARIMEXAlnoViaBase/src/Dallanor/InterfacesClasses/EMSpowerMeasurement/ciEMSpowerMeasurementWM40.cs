@@ -63,9 +63,8 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses.EMSpowerMeasurement
             value = BitConverter.ToSingle(((uint)(((reactivePower[1] << 16) + reactivePower[0]))).ToBytes(), 0);
             wattInputRegs.VAr = (short)Math.Round(value);
             value = BitConverter.ToSingle(((uint)(((pfAndFrequency[1] << 16) + pfAndFrequency[0]))).ToBytes(), 0);
-            // PF is rounded with no scaling, so it only ever comes out as -1, 0 or 1; LeerPF
-            // scales by 1000 instead.
-            wattInputRegs.PF = (short)Math.Round(value);
+            // PF is kept in thousandths, as LeerPF gives it, so 0.985 becomes 985.
+            wattInputRegs.PF = (short)Math.Round(value * 1000f);
             value = BitConverter.ToSingle(((uint)(((pfAndFrequency[3] << 16) + pfAndFrequency[2]))).ToBytes(), 0);
             // Frequency is kept in hundredths, so 50.02 Hz becomes 5002.
             wattInputRegs.Hz = (short)Math.Round(value * 100f);
