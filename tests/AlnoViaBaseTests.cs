@@ -156,6 +156,10 @@ namespace Tests
             Assert.True(texas.HasDevelopVersion);
             Assert.Equal(1, texas.DevelopVersionHigh);
             Assert.Equal(2, texas.DevelopVersionLow);
+            // Firmware padded with spaces to the end of the reply.
+            byte[] sp = Ident(53, "STO000000001", 37, "ABH1000_A");
+            for (int i = 46; i < sp.Length; i++) sp[i] = (byte)' ';
+            Assert.Equal("ABH1000_A", DallanorModbusSlaveID.GetSlaveIDObjectNew(sp).Firmware.ToString());
 
             byte[] tf = Ident(104, "STO000000001", 37, "ABH1000_A");
             Encoding.ASCII.GetBytes("ABB1000_B").CopyTo(tf, 56);

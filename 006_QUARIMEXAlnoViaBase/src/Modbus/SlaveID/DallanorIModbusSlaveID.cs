@@ -124,7 +124,7 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
             try
             {
                 // Versión Firmware
-                dd = GetStringFromData(data, off_Firmware, 32);
+                dd = GetStringFromData(data, off_Firmware, Math.Min(32, data.Length - off_Firmware));
                 Firmware = new CodigoFirmware(dd);
 
                 // DevelopVersion. Initialize HasDevelopVersion
@@ -176,7 +176,7 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
             catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + dd); }
 
             try { Firmware = new CodigoFirmware(GetStringFromData(data, off_Firmware, defaultItemDataLen)); GetDevelopVersion(data, off_Firmware); }
-            catch { }
+            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware"); }
             try { FirmwareBoot = new CodigoFirmware(GetStringFromData(data, off_FwBoot, defaultItemDataLen)); }
             catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + dd); }
             try { FirmwareBoot = new CodigoFirmware(GetStringFromData(data, off_FwBoot, defaultItemDataLen)); }
