@@ -283,6 +283,17 @@ namespace Tests
             Assert.Equal(PhaseConfiguration._3P, wm.LeerNumFases());
             Assert.Equal(new[] { true, false, true, false, false, true }, wm.LeerDigitalInputs());
 
+            // The Janitza maps: floats high word first (1000, 1500, -200), per phase as in LeerW.
+            bus.AddUnit(4).SetInput(0x27C0, 0x042C, 0x1DFB);
+            bus.AddUnit(5).SetInput(0x02F2, 0x016E, 0x3605);
+            foreach (byte unit in new byte[] { 4, 5 })
+            {
+                bus.Units[unit].SetInput(19020, 0x447A, 0, 0x44BB, 0x8000, 0xC348, 0);
+                var j = (IWattmeter)factory.Identify(bus, unit);
+                Assert.Equal(new[] { 1000, 1500, -200 }, new[] { j.LeerW1(), j.LeerW2(), j.LeerW3() });
+                Assert.Equal(new[] { 1000, 1500, -200 }, j.LeerW());
+            }
+
             // The SATEC map: 32-bit values low word first, read through ToInt32(swapOrder) and
             // Read<int>(WordsAndBytes).
             var s = bus.AddUnit(8);
