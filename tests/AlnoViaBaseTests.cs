@@ -46,6 +46,7 @@ namespace Tests
                     new sfInterfaces { Identifier = "STO1P", FwVersion = "_A", classname = "ciStorage1Play_A" },
                     new sfInterfaces { Identifier = "STO1P", FwVersion = "_C", classname = "ciStorage1Play_N" },
                     new sfInterfaces { Identifier = "STO1P", FwVersion = "_F", classname = "ciStoragePower_" },
+                    new sfInterfaces { Identifier = "PWB", FwVersion = "_C", classname = "ciStoragePower_" },
                     new sfInterfaces { Identifier = "PWB", FwVersion = "_A", classname = "ciStoragePower_B" } });
             }
             using (var db = new SQLiteConnection(Path.Combine(dir, "alarms", "IaDB.db")))
@@ -115,6 +116,9 @@ namespace Tests
             Assert.Equal("ABH1000_D", inv.CFirmware);
             Assert.Equal("1Play Storage", inv.DBIdent.Name);
             Assert.IsType<ciStorage1Play_A>(factory.Identify(bus, 2, true));
+            // PWB rows _C, _A against firmware _A: the first row is above the firmware, _A is taken.
+            Inverter(6, "PWB000000001", "ABP1000_A");
+            Assert.Equal("ciStoragePower_B", factory.Identify(bus, 6, true).GetType().Name);
 
             DallanorBase plain = factory.Identify(bus, 1);
             Assert.Equal(typeof(DallanorBase), plain.GetType());
@@ -152,6 +156,10 @@ namespace Tests
             Assert.True(texas.HasDevelopVersion);
             Assert.Equal(1, texas.DevelopVersionHigh);
             Assert.Equal(2, texas.DevelopVersionLow);
+            // Firmware padded with spaces to the end of the reply.
+            byte[] sp = Ident(53, "STO000000001", 37, "ABH1000_A");
+            for (int i = 46; i < sp.Length; i++) sp[i] = (byte)' ';
+            Assert.Equal("ABH1000_A", DallanorModbusSlaveID.GetSlaveIDObjectNew(sp).Firmware.ToString());
 
             byte[] tf = Ident(104, "STO000000001", 37, "ABH1000_A");
             Encoding.ASCII.GetBytes("ABB1000_B").CopyTo(tf, 56);
@@ -237,8 +245,10 @@ namespace Tests
 
             var u = bus.AddUnit(6);
             u.SetInput(0x27, 512);
+            u.SetInput(0x29, 0xFC18);
             var block = new ciBatteryPowerblock_ { VeltelinModbus = bus, DirModbus = 6 };
             Assert.Equal(512, block.LeerVBat());
+            Assert.Equal(-1000, block.LeerPac());
             block.Start();
             block.SendOperationMode(2);
             block.RefreshWatchdog(30);
@@ -265,13 +275,24 @@ namespace Tests
             var wm = (IWattmeter)factory.Identify(bus, 3);
 
             WattInputRegs r = wm.ReadInputRegs();
-            Assert.Equal(new int[] { 2300, 2310, 123, 1000, 1500, -200, 2300, 2500, 300, 1, 5002 },
+            Assert.Equal(new int[] { 2300, 2310, 123, 1000, 1500, -200, 2300, 2500, 300, 980, 5002 },
                 new int[] { r.V_R, r.V_S, r.A_R, r.W_R, r.W_S, r.W_T, r.W, r.VA, r.VAr, r.PF, r.Hz });
             Assert.Equal(new[] { 1000, 1500, -200 }, new[] { wm.LeerW1(), wm.LeerW2(), wm.LeerW3() });
             Assert.Equal(new[] { 1000, 1500, -200 }, wm.LeerW());
             Assert.Equal(new[] { 985, 970, 960 }, wm.LeerPF());
             Assert.Equal(PhaseConfiguration._3P, wm.LeerNumFases());
             Assert.Equal(new[] { true, false, true, false, false, true }, wm.LeerDigitalInputs());
+
+            // The Janitza maps: floats high word first (1000, 1500, -200), per phase as in LeerW.
+            bus.AddUnit(4).SetInput(0x27C0, 0x042C, 0x1DFB);
+            bus.AddUnit(5).SetInput(0x02F2, 0x016E, 0x3605);
+            foreach (byte unit in new byte[] { 4, 5 })
+            {
+                bus.Units[unit].SetInput(19020, 0x447A, 0, 0x44BB, 0x8000, 0xC348, 0);
+                var j = (IWattmeter)factory.Identify(bus, unit);
+                Assert.Equal(new[] { 1000, 1500, -200 }, new[] { j.LeerW1(), j.LeerW2(), j.LeerW3() });
+                Assert.Equal(new[] { 1000, 1500, -200 }, j.LeerW());
+            }
 
             // The SATEC map: 32-bit values low word first, read through ToInt32(swapOrder) and
             // Read<int>(WordsAndBytes).
