@@ -84,6 +84,15 @@ namespace Tests
             return path;
         }
 
+        static void Edit(string path, Action<XLWorkbook> edit)
+        {
+            using (XLWorkbook wb = new XLWorkbook(path))
+            {
+                edit(wb);
+                wb.Save();
+            }
+        }
+
         static string Run(int exitCode, params string[] args)
         {
             TextWriter console = Console.Out;
@@ -171,6 +180,37 @@ namespace Tests
             Assert.Contains("Publicados Types: 0", stdout);
             Assert.Equal(4, Directory.GetFiles(outDir).Length);
             Assert.DoesNotContain("insert", File.ReadAllText(Path.Combine(outDir, "CustomTypes____.sql")), StringComparison.OrdinalIgnoreCase);
+        }
+
+        [Fact]
+        public void EnumerationWithAnEmptyDescriptionIsATypeWithoutValues()
+        {
+            string path = MakeWorkbook();
+            Edit(path, wb => Row(wb.Worksheet("ENUMERATIONS"), 5, "SPARE"));
+
+            string stdout = Run(0, "-f", path, "-o", mDir);
+
+            Assert.Contains("Publicados Types: 3", stdout);
+            Assert.Contains("values ('PlCtlSPARE','enum','ushort')", File.ReadAllText(Path.Combine(mDir, "CustomTypes____.sql")));
+        }
+
+        [Fact]
+        public void BlankRowsSpreadAmongTheRowsDoNotEndASheet()
+        {
+            // Twelve blank rows in ADDRESSES SUMMARY and in MEASURES, never more than six in a row.
+            string path = MakeWorkbook();
+            Edit(path, wb =>
+            {
+                wb.Worksheet("ADDRESSES SUMMARY").Row(4).InsertRowsAbove(6);
+                wb.Worksheet("ADDRESSES SUMMARY").Row(3).InsertRowsAbove(6);
+                wb.Worksheet("MEASURES").Row(7).InsertRowsAbove(6);
+                wb.Worksheet("MEASURES").Row(4).InsertRowsAbove(6);
+            });
+
+            string stdout = Run(0, "-f", path, "-o", mDir);
+
+            Assert.Contains("Publicados Holding: 3", stdout);
+            Assert.Contains("MEASURES : Inverter : Power", File.ReadAllText(Path.Combine(mDir, "Online____.sql")));
         }
 
         [Fact]

@@ -189,14 +189,14 @@ namespace SYDERA_PlantControllerParserLib.Parser
 
         /// <summary>
         /// Splits the description on ';'. "Bit n:text" entries become value 1&lt;&lt;n, for example
-        /// "Bit 3:Fault" gives 8. "n:text" entries keep n as the value. A null description throws
-        /// here.
+        /// "Bit 3:Fault" gives 8. "n:text" entries keep n as the value. A null description gives no
+        /// entries.
         /// </summary>
         private List<CustomTypeValue> ParseCustomTypeDescription(CustomType type, string description, ref bool IsFlag)
         {
             List<CustomTypeValue> returnedList = new List<CustomTypeValue>();
 
-            string[] values = description.Split(';');
+            string[] values = (description ?? "").Split(';');
 
             int value = 0;
             string key = "";
@@ -204,9 +204,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
             Regex regenum = new Regex(@"([0-9]*):(.*)");
 
 
-            // value and key are declared outside the loop. A piece matching neither pattern
-            // therefore repeats the previous entry's value and key, or 0 and "" for the first
-            // entry.
+            // A piece matching neither pattern, such as the empty one after a trailing ';', adds
+            // no entry.
             foreach (string val in values)
             {
                 // The flag pattern is tested first because the plain pattern also matches any
@@ -228,6 +227,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
                     value = Int32.Parse(ma.Groups[1].Value);
                     key = ma.Groups[2].Value;
                 }
+                else
+                    continue;
 
                 CustomTypeValue cvalue = new CustomTypeValue
                                          {
@@ -297,9 +298,14 @@ namespace SYDERA_PlantControllerParserLib.Parser
             int emptyRows = 0; // Considera final del archivo a diez lineas vacias
 
             Worksheet sheet = GetSheet("ADDRESSES SUMMARY");
+            if (sheet == null)
+            {
+                if (mLogger != null)
+                    mLogger.WriteError("No se encontro la HOJA ADDRESSES SUMMARY");
+                return;
+            }
             // The loop bound is the sheet's full row count, so the empty-row exit is what normally
-            // ends it. Empty rows are counted in total, not consecutively, because nothing resets
-            // emptyRows.
+            // ends it. Any non-empty row resets emptyRows, so only consecutive empty rows count.
             for (int row = 1; row <= sheet.Rows.Count; row++)
             {
                 string rangeFrom = GetCellValue(sheet, row, 1);
@@ -321,6 +327,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
                         return;
                     }
                 }
+                else
+                    emptyRows = 0;
 
                 if (rangeFrom != null)
                 {
@@ -431,8 +439,7 @@ namespace SYDERA_PlantControllerParserLib.Parser
                         {
                             emptyRows++;
 
-                            // Like the summary sheet, this counts all empty rows in the sheet, not
-                            // only consecutive ones.
+                            // Like the summary sheet, this counts only consecutive empty rows.
                             if (emptyRows > 10)
                             {
                                 // Termina el parseo de ésta categoría
@@ -440,6 +447,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
 
                             }
                         }
+                        else
+                            emptyRows = 0;
 
                         // Ahora analiza que esté  completo.
                         if (address != null && name != null &&
@@ -707,8 +716,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
         /// <summary>
         /// Compares each online register with the next one in the order GetRegisters returns. It
         /// reports an overlap when the next ModbusOffset falls before the current offset plus
-        /// ModbusSize, for example 100 with size 2 followed by 101. Holding entries are then
-        /// compared against the online entry at the previous index.
+        /// ModbusSize, for example 100 with size 2 followed by 101. Holding registers are then
+        /// compared with the next holding register in the same way.
         /// </summary>
         private void AddressOverlap()
         {
@@ -743,10 +752,10 @@ namespace SYDERA_PlantControllerParserLib.Parser
 
             List<HoldingRegisterPlantController> holdingRegs = HoldingMap.GetRegisters();
         
-            for (int i = 0; i < onlineRegs.Count; i++)
+            for (int i = 0; i < holdingRegs.Count; i++)
             {
 
-                if (onlineRegs[i] == null)
+                if (holdingRegs[i] == null)
                 {
                     if (mLogger != null)
                         mLogger.WriteError(String.Format("Error: el registro de la posicion {0} ", i));
@@ -761,8 +770,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
                 if (holdingRegs[j] == null)
                     continue;
 
-                if (holdingRegs[j].ModbusOffset > onlineRegs[i].ModbusOffset && 
-                    holdingRegs[j].ModbusOffset < onlineRegs[i].ModbusOffset + onlineRegs[i].ModbusSize)
+                if (holdingRegs[j].ModbusOffset > holdingRegs[i].ModbusOffset && 
+                    holdingRegs[j].ModbusOffset < holdingRegs[i].ModbusOffset + holdingRegs[i].ModbusSize)
                 {
                     if (mLogger != null)
                         mLogger.WriteError(String.Format("Error: el registro de la dirección {0} solapa al registro de dirección {1}",
