@@ -33,8 +33,8 @@ namespace BeldaRel.ExcelHelper
                 // keys are stored lowercased and trimmed.
                 if (mColsToFind.FindIndex((string d) => { return colName.Trim().ToLower().Contains(d.ToLower()); }) != -1)
                 {
-                    // Two headers with the same lowercased text make Add throw.
-                    mColNamePosDictionary.Add(colName.Trim().ToLower(), col - 1);
+                    // Of two headers with the same lowercased text, the first is kept.
+                    mColNamePosDictionary.TryAdd(colName.Trim().ToLower(), col - 1);
                 }
                 colName = WorkSheetCellHelper.GetCellValue(sheet, row, col++);
             }
@@ -43,9 +43,9 @@ namespace BeldaRel.ExcelHelper
         {
             foreach (string colToFind in mColsToFind)
             {
-                // Lookups use the lowercased wanted name, so a header such as "Type (bits)" does
-                // not satisfy "type".
-                if (!mColNamePosDictionary.ContainsKey(colToFind.ToLower()))
+                // Found as GetColIndex finds it, so a header such as "Type (bits)" satisfies
+                // "type".
+                if (GetColIndex(colToFind) == -1)
                     return false;
             }
             return true;
@@ -55,22 +55,24 @@ namespace BeldaRel.ExcelHelper
             List<string> retList = new List<string>();
             foreach (string colToFind in mColsToFind)
             {
-                // This check does not lowercase the name, so wanted names with capitals are
-                // reported missing even when found.
-                if (!mColNamePosDictionary.ContainsKey(colToFind))
+                if (GetColIndex(colToFind) == -1)
                     retList.Add(colToFind);
             }
             return retList;
         }
         /// <summary>
-        /// Returns -1 when the column was not found; the key must be lowercase to match.
+        /// Returns -1 when the column was not found. The name is lowercased like the keys; a header
+        /// equal to it wins, otherwise the first header that contains it, as ParseFirstRow matched.
         /// </summary>
         public int GetColIndex(string col)
         {
+            col = col.ToLower();
             if (mColNamePosDictionary.ContainsKey(col))
                 return mColNamePosDictionary[col];
-            else
-                return -1;
+            foreach (KeyValuePair<string, int> header in mColNamePosDictionary)
+                if (header.Key.Contains(col))
+                    return header.Value;
+            return -1;
         }
     }
 }
