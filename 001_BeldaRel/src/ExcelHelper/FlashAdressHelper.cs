@@ -7,9 +7,8 @@ namespace BeldaRel.ExcelHelper
 
         public bool Is0xHexAddress(string data)
         {
-            // The "x" is optional and the pattern is not anchored, so any text containing a 0
-            // followed by a hex digit matches.
-            Regex rx = new Regex(@"0[xX]?[0-9a-fA-F]+");
+            // The whole text, outer spaces aside, must be 0x followed by hex digits.
+            Regex rx = new Regex(@"^\s*0[xX][0-9a-fA-F]+\s*$");
             return rx.IsMatch(data);
         }
     }

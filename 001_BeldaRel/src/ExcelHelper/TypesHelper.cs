@@ -103,8 +103,8 @@ namespace BeldaRel.ExcelHelper
             return ret;
         }
         /// <summary>
-        /// Length in registers of 16 bits: 8- and 16-bit types take 1 or 2 as listed, 32-bit types
-        /// 2, 64-bit types 4; all other formats give 0.
+        /// Length in registers of 16 bits: 8- and 16-bit types take 1, 32-bit types 2, 64-bit types
+        /// 4; all other formats give 0.
         /// </summary>
         public static byte GetModbusLength(string type)
         {
@@ -113,7 +113,7 @@ namespace BeldaRel.ExcelHelper
                 case "byte":
                 case "ubyte": return (1);
                 case "short":
-                case "ushort": return (2);
+                case "ushort": return (1);
                 case "int":
                 case "uint": return (2);
                 case "long":
@@ -207,14 +207,15 @@ namespace BeldaRel.ExcelHelper
                 foreach (string entry in enumSplitted)
                 {
                     // The parenthesis pattern is tried first, so in "Alarm(0x4)" group 1 is
-                    // "Alarm" and group 2 is "0x4".
+                    // "Alarm" and group 2 is "0x4": the value is group 2 there, group 1 in rx.
                     Match match = rx0xHex.Match(entry);
+                    int valueGroup = 2, textGroup = 1;
                     if (!match.Success)
                     {
                         match = rx.Match(entry.Trim());
                         if (!match.Success)
                             throw new Exception($"Mal formato para Bit/Enum/Flags");
-
+                        valueGroup = 1; textGroup = 2;
                     }
                     try
                     {
@@ -222,14 +223,14 @@ namespace BeldaRel.ExcelHelper
                         switch (enumType)
                         {
                             case EnumType.Binary:
-                                parsedValue = new Tuple<ulong, string>(TypesHelper.GetBitsValue(match.Groups[1].Value), match.Groups[2].Value.Trim());
+                                parsedValue = new Tuple<ulong, string>(TypesHelper.GetBitsValue(match.Groups[valueGroup].Value), match.Groups[textGroup].Value.Trim());
                                 break;
                             case EnumType.Decimal:
 
-                                parsedValue = new Tuple<ulong, string>(GetDecValue(match.Groups[1].Value), match.Groups[2].Value.Trim());
+                                parsedValue = new Tuple<ulong, string>(GetDecValue(match.Groups[valueGroup].Value), match.Groups[textGroup].Value.Trim());
                                 break;
                             case EnumType.Hexadecimal:
-                                parsedValue = new Tuple<ulong, string>(GetHexValue(match.Groups[1].Value), match.Groups[2].Value.Trim());
+                                parsedValue = new Tuple<ulong, string>(GetHexValue(match.Groups[valueGroup].Value), match.Groups[textGroup].Value.Trim());
                                 break;
                             default:
                                 break;
