@@ -178,7 +178,8 @@ namespace BeldaRel {
             }
 
             //Si tenemos 2 NiveldeUsuario por comas estos son  conjuntos de niveles para escribir y leer ejemplo: [Basic [r,w],installer[r],service[w]]
-            string[] userMask = (rowParser.GetColValue("user").ToLower()).Split(',');
+            // Only commas outside brackets separate entries, so "installer[r,w]" stays whole.
+            string[] userMask = Regex.Split(rowParser.GetColValue("user").ToLower(), @",(?![^\[]*\])");
             UserLevel mReadLevel = UserLevel.None;
             UserLevel mWriteLevel = UserLevel.None;
             Regex UserParser = new Regex(@"([^\[]*)\[([^\]]*)\]");
