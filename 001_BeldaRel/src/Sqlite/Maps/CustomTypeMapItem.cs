@@ -99,9 +99,7 @@ namespace BeldaRel.Sqlite.Maps
         /// <returns></returns>
         public bool AddValueDescription(int Value, string description)
         {
-            // Bit, Flag and Enumeration return false on a repeated value and keep the first
-            // description. Bitfield has no case here, so a repeated value reaches Add, which
-            // throws ArgumentException.
+            // Every kind returns false on a repeated value and keeps the first description.
             switch (mType)
             {
                 case Type.Flag:
@@ -111,6 +109,7 @@ namespace BeldaRel.Sqlite.Maps
                     if (mMapValues.ContainsKey(Value)) return false;
                     break;
                 case Type.Enumeration:
+                case Type.bitfield:
                     if (mMapValues.ContainsKey(Value)) return false;
                     break;
             }
@@ -127,9 +126,9 @@ namespace BeldaRel.Sqlite.Maps
 
         public static bool operator ==(CustomTypeMapItem x, CustomTypeMapItem y)
         {
-            // The casts to object stop this check from calling this operator again. Either side
-            // being null gives false.
-            if ((object)x == null) return false;
+            // The casts to object stop this check from calling this operator again. Two nulls are
+            // equal; one null side gives false.
+            if ((object)x == null) return (object)y == null;
             if ((object)y == null) return false;
 
             // Only the kind and the value table decide equality; Name and BaseType are not
