@@ -64,7 +64,7 @@ namespace BeldaRel
                 RConsole.WriteLine(LogLevel.Error, "Cannot find dallanor internal database");
                 throw new System.Exception("Cannot find dallanor database");
             }
-            StreamReader dallanor3DB = new System.IO.StreamReader(myStream);
+            using StreamReader dallanor3DB = new System.IO.StreamReader(myStream);
 
             // The script runs one line per statement, so each statement must fit on a single line.
             // Blank lines and lines starting with "--" are skipped. A failing statement is logged
@@ -264,7 +264,8 @@ namespace BeldaRel
                 }
                 else
                 {
-                    parseValue = Convert.ToString(value);
+                    // Numbers and dates are written the same in every culture, such as 0.5.
+                    parseValue = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
                     // Single quotes are doubled for SQL, so O'Neil becomes 'O''Neil'. Only the
                     // text before the first newline is kept, and every non-null value is quoted as
                     // text.
