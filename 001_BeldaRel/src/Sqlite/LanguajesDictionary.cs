@@ -46,11 +46,12 @@ namespace BeldaRel.Sqlite
                 return true;
         }
         /// <summary>
-        /// Reuses the Id of any entry in any language whose value is exactly equal, before
-        /// inserting a new one.
+        /// Reuses the Id of any entry in any language whose value is exactly equal once trimmed,
+        /// as stored, before inserting a new one.
         /// </summary>
         public string AddUniqueLangInsertCheckValue(string value, string ID = null)
         {
+            value = value?.Trim();
             foreach (KeyValuePair<string, List<Language>> kv in LangDict)
             {
                 Language l = kv.Value.Find(d => d.Value == value);
@@ -61,6 +62,7 @@ namespace BeldaRel.Sqlite
         }
         public string AddUniqueLangInsert(string value, string ID = null)
         {
+            value = value?.Trim();
             // Default key is the prefix followed by the current entry count, for example prefix
             // "TXT" with 12 entries gives "TXT12". An explicit ID overrides it.
             string keyName = string.Format("{0}{1}", mKeyPrefix, LangDict[firstLangKey].Count());
