@@ -41,8 +41,9 @@ namespace QUARIMEX.Common.Updates
         private const string _NombreFicheroRelease = "Release";
         private const string _NombreFicheroRevision = "Revision";
 
-        private const string _usrFTP = "<ftp-user>";
-        private const string _pwFTP = "<ftp-password>";
+        //USUARIO Y CONTRASEÑA DEL SERVIDOR (ajustables, como ServidorFTP)
+        public static string _usrFTP = "<ftp-user>";
+        public static string _pwFTP = "<ftp-password>";
 
         private const string _CodigoRevision = "9";
 
@@ -99,7 +100,7 @@ namespace QUARIMEX.Common.Updates
 
             _NombreEnsamblado = VInfo.FileDescription;
 
-            ReleaseActual = VInfo.FilePrivatePart;
+            ReleaseActual = VInfo.FileMajorPart;
             RevisionActual = VInfo.FilePrivatePart;
 
             PreparaCarpetaTemporalDeDescarga();
@@ -128,7 +129,7 @@ namespace QUARIMEX.Common.Updates
 
             _NombreEnsamblado = VInfo.FileDescription;
 
-            ReleaseActual = VInfo.FilePrivatePart;
+            ReleaseActual = VInfo.FileMajorPart;
 
 
             RevisionActual = VInfo.FilePrivatePart;
@@ -178,7 +179,8 @@ namespace QUARIMEX.Common.Updates
 
         private void bwkDescargaSoftware_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result != null)
+            // Si el worker falló (p.ej. fichero de versión mal formado) no hay nueva versión que ofrecer.
+            if (e.Error == null && e.Result != null)
             {
                 argUpdater arg = e.Result as argUpdater;
                 eaVersionChange ea = new eaVersionChange(arg);
@@ -205,7 +207,7 @@ namespace QUARIMEX.Common.Updates
                                                          _NombreFicheroRelease, Version.Release))
                 return false;
             
-            StreamReader sr = new StreamReader(_CarpetaDestino + Path.DirectorySeparatorChar + _NombreFicheroRelease);
+            using StreamReader sr = new StreamReader(_CarpetaDestino + Path.DirectorySeparatorChar + _NombreFicheroRelease);
 
             int intReleaseDisponible = 0;
 
@@ -253,7 +255,7 @@ namespace QUARIMEX.Common.Updates
             if (!DescargaFicheroDeServidorPublicoSoftwareDorvetecEnergy(_NombreEnsamblado,
                                                          _NombreFicheroRevision, Version.Revision))
                 return false;
-            StreamReader sr = new StreamReader(_CarpetaDestino + Path.DirectorySeparatorChar + _NombreFicheroRevision);
+            using StreamReader sr = new StreamReader(_CarpetaDestino + Path.DirectorySeparatorChar + _NombreFicheroRevision);
 
             int revisionDisponible = int.Parse(sr.ReadLine());
 
@@ -284,6 +286,9 @@ namespace QUARIMEX.Common.Updates
         {
             string url = null;
             string dest = _CarpetaDestino + Path.DirectorySeparatorChar + Fichero;
+            // El nombre del fichero viene del servidor: el destino debe quedar dentro de la carpeta temporal.
+            if (!Path.GetFullPath(dest).StartsWith(Path.GetFullPath(_CarpetaDestino) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                return false;
 
             string carpetaFichero = string.Empty;
 
