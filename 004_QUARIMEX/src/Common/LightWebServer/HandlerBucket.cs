@@ -127,9 +127,18 @@ namespace QUARIMEX.Common.LightWebServer
                 _registeredHandlers.Add(regh);
             }
 
-             // Registering the same path again replaces the leaf bucket and drops any children
-             // already hung under it.
-             ptr.childHandlers[parts.Last()] = new HandlerBucket(regh,title,path,regex);
+             // Registering the same path again replaces the handler of the existing bucket and
+             // keeps any children already hung under it.
+             HandlerBucket leaf = (HandlerBucket)ptr.childHandlers[parts.Last()];
+             if (leaf == null)
+                 ptr.childHandlers[parts.Last()] = new HandlerBucket(regh,title,path,regex);
+             else
+             {
+                 leaf.RequestHandler = regh;
+                 leaf.Title = title;
+                 leaf.Path = path;
+                 leaf.RegEx = regex;
+             }
         }
 
 

@@ -34,9 +34,10 @@ namespace QUARIMEX.Common.LightWebServer
             response.StatusCode = (int)HttpStatusCode.OK;
             response.StatusDescription = "OK";
             string[] nameParts = file.Split(new char[] { '.' });
-            // The content type comes from the file extension, e.g. "logo.png" gives "image/png"
-            // and "a.jpg" gives "image/jpg".
-            response.ContentType = string.Format("image/{0}", nameParts[nameParts.Length - 1]);
+            // The content type comes from the file extension, e.g. "logo.png" gives "image/png";
+            // "jpg" and "ico" take their standard names, "image/jpeg" and "image/x-icon".
+            string ext = nameParts[nameParts.Length - 1];
+            response.ContentType = string.Format("image/{0}", ext.ToLower() == "jpg" ? "jpeg" : ext.ToLower() == "ico" ? "x-icon" : ext);
             writeFile(file, response);
         }
 

@@ -153,13 +153,13 @@ namespace QUARIMEX.Common.LightWebServer
 
                 if(!string.IsNullOrEmpty(context.Request.Url.Query))
                 {
-                    // Pairs without "=" are skipped. A duplicate key makes Add throw, and a value
-                    // containing "=" is cut at the second "=". Values are not URL-decoded.
+                    // Pairs without "=" are skipped. A repeated key keeps its last value, and a value
+                    // may contain "=". Values are not URL-decoded.
                     string[] bits = context.Request.Url.Query.Split(new char[] { '?', '&' });
                     foreach (string bit in bits.Where(p => p.Contains('=')))
                     {
-                        string[] https = bit.Split(new char[] { '=' });
-                        prms.Add(https[0], https[1]);
+                        string[] https = bit.Split(new char[] { '=' }, 2);
+                        prms[https[0]] = https[1];
                     }
                 }
 
@@ -229,8 +229,12 @@ namespace QUARIMEX.Common.LightWebServer
             }
             catch (Exception ex)
             {
-                // Errors outside the handler are only logged and leave the response unanswered.
+                // Errors outside the handler are answered with 500; when the reply can no longer be
+                // written, the connection is dropped so the client does not wait.
                 RConsole.WriteLine(LogLevel.Warning, "server exception: {0} {1}", ex.Message, ex.FullMessage());
+                HttpListenerResponse response = ((HttpListenerContext)o).Response;
+                try { response.WriteInternalServerError(); }
+                catch { response.Abort(); }
             }
         }
 
@@ -306,14 +310,14 @@ namespace QUARIMEX.Common.LightWebServer
 
             foreach (string s in data)
             {
-                string[] breaks  = s.Split(new char[] { '=' });
+                string[] breaks  = s.Split(new char[] { '=' }, 2);
 
-                // Fragments with zero or several "=" are dropped; a duplicate key makes Add throw.
-                // Values are not URL-decoded.
+                // Fragments without "=" are dropped; a value may contain "=" and a repeated key
+                // keeps its last value. Values are not URL-decoded.
                 if (breaks != null && breaks.Count() == 2)
                 {
                     string key = breaks[0];
-                    prms.Add(key, breaks[1]);
+                    prms[key] = breaks[1];
                 }
             }
 
