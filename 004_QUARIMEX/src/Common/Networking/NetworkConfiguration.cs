@@ -133,12 +133,12 @@ namespace QUARIMEX.Common.Networking {
                 return null;
             
             // IsDhcpEnabled throws PlatformNotSupportedException on Linux, so it is asked only off Linux.
-            if (!FVEnvironment.IsHostedOnLinux() && net.GetIPProperties().GetIPv4Properties().IsDhcpEnabled)
-                return new NetworkConfiguration(false, false);
+            bool dhcp = !FVEnvironment.IsHostedOnLinux() && net.GetIPProperties().GetIPv4Properties().IsDhcpEnabled;
 
             GatewayIPAddressInformation gw = net.GetIPProperties().GatewayAddresses.FirstOrDefault();
 
-            return new NetworkConfiguration(uNet.Address, uNet.IPv4Mask, gw == null ? null : gw.Address, false, false, false);
+            // Without a default gateway it is 0.0.0.0, as in the other constructors.
+            return new NetworkConfiguration(uNet.Address, uNet.IPv4Mask, gw == null ? new IPAddress(0) : gw.Address, dhcp, false, false);
         }
     }
 }

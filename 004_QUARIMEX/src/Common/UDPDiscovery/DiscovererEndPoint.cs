@@ -157,9 +157,10 @@ namespace QUARIMEX.Common.UDPDiscovery {
         private void setupUdpClient()
         {
             // The old client is closed first so the same local endpoint is free for the new bind.
+            // Only a connected socket can be shut down; an unconnected UDP one refuses it.
             if (mUdpClient != null)
             {
-                if (mUdpClient.Client != null)
+                if (mUdpClient.Client != null && mUdpClient.Client.Connected)
                 {
                     mUdpClient.Client.Shutdown(SocketShutdown.Both);
                 }
@@ -230,18 +231,21 @@ namespace QUARIMEX.Common.UDPDiscovery {
                     if (expectedResponse == "ConfigurationChanged" || expectedResponse == "NetworkChanged"){
                         if (message.From != remoteHostName) 
                         	continue;
-						ConfigurationChanged(this, new HostDiscoveredEventArgs(new Message(remoteHostEp, receivedParameters)));
+						if (ConfigurationChanged != null)
+							ConfigurationChanged(this, new HostDiscoveredEventArgs(new Message(remoteHostEp, receivedParameters)));
                         return;
                     }
 
                     // Reboot and Restore replies are accepted from any sender.
                     if (expectedResponse == "Reboot"){
-						RebootOkReceived(this, EventArgs.Empty);
+						if (RebootOkReceived != null)
+							RebootOkReceived(this, EventArgs.Empty);
                         return;
                     }
 
                     if (expectedResponse == "Restore"){
-						RestoreOkReceived(this, EventArgs.Empty);
+						if (RestoreOkReceived != null)
+							RestoreOkReceived(this, EventArgs.Empty);
                         break;
                     }
                 }
