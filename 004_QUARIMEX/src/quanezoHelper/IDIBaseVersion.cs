@@ -116,9 +116,8 @@ namespace QUARIMEX.quanezoHelper
 
         public override int GetHashCode()
         {
-            // Hash is per reference, so two codes that compare equal can land in different hash
-            // buckets.
-            return base.GetHashCode();
+            // Hash of the code text, so two codes that compare equal land in the same hash bucket.
+            return fw.GetHashCode();
         }
 
         public static string RemoveIJKcode(string nombrefich)
@@ -317,19 +316,22 @@ namespace QUARIMEX.quanezoHelper
         }
 
         /// <summary>
-        /// Always true and hash always 0, so Equals and GetHashCode ignore the value; use == for a
-        /// real comparison.
+        /// Same as ==: equal Text and SubCode; null or another type is not equal. The hash is
+        /// always 0, which equal versions share.
         /// </summary>
         public override bool Equals(object o)
         {
-            return true;
+            IDIVersion v = o as IDIVersion;
+            return (object)v != null && this == v;
         }
 
         /// <summary>
-        /// Both operands are dereferenced, so a null on either side throws.
+        /// A null on one side only is not equal; two nulls are.
         /// </summary>
         public static bool operator ==(IDIVersion v1, IDIVersion v2)
         {
+            if ((object)v1 == null || (object)v2 == null)
+                return (object)v1 == (object)v2;
             if (v1.Text == v2.Text)
             {
                 if (v1.SubCode == v2.SubCode)
@@ -345,6 +347,8 @@ namespace QUARIMEX.quanezoHelper
 
         public static bool operator !=(IDIVersion v1, IDIVersion v2)
         {
+            if ((object)v1 == null || (object)v2 == null)
+                return (object)v1 != (object)v2;
             if (v1.Text != v2.Text)
                 return true;
             else if (v1.SubCode!=v2.SubCode) 
