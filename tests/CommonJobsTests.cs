@@ -108,6 +108,29 @@ namespace Tests
             Thread.Sleep(100); // the accepting thread ends quietly after Stop
         }
 
+        [Fact]
+        public void HttpServerKeepsRoutesAndAnswersEveryRequest()
+        {
+            File.CreateSymbolicLink(Path.Combine(dir, "gone.txt"), Path.Combine(dir, "no-such-file"));
+            var http = new LightHttpService(dir) { Host = "127.0.0.1" };
+            http.AddRequestHandler<ItemHandler>("Detail", "items/{id}/detail", "GET");
+            http.AddRequestHandler<ItemHandler>("Items", "items/{id}", "GET|POST"); // a prefix of the first route
+            var url = "http://127.0.0.1:" + FreePort() + "/";
+            http.Start(null, new Uri(url).Port);
+            try
+            {
+                Assert.Equal("id=7;2", Send(HttpMethod.Get, url + "items/7/detail").Content.ReadAsStringAsync().Result);
+                Assert.Equal("a=2,id=7,q=x=y;2", Send(HttpMethod.Get, url + "items/7?a=1&a=2&q=x=y").Content.ReadAsStringAsync().Result);
+                var form = new StringContent("a=1&a=2", System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
+                Assert.Equal("a=2,id=8;2", Send(HttpMethod.Post, url + "items/8", form).Content.ReadAsStringAsync().Result);
+                Assert.Equal(HttpStatusCode.InternalServerError, Send(HttpMethod.Get, url + "gone.txt").StatusCode); // unreadable file
+            }
+            finally
+            {
+                http.Stop();
+            }
+        }
+
         DiscovererEndPoint Discoverer()
         {
             DiscoveryProtocol.Addresses.BroadcastSendEP = DeviceEP;
@@ -162,6 +185,7 @@ namespace Tests
         {
             using (var d = Discoverer())
             {
+                d.LocalIPAddress = IPAddress.Loopback; // setting it again rebinds
                 int hosts = 0;
                 DiscoveringEndedEventArgs ended = null;
                 var done = new ManualResetEventSlim();
@@ -251,7 +275,8 @@ namespace Tests
         public void UpdaterDownloadsANewerReleaseOrRevisionFromTheServerFolder()
         {
             // The worker names the program by the entry assembly's description and compares a
-            // dotted release with that program's version, not with this library's (1.0.0.0).
+            // dotted release with that program's version, not with this library's (1.0.0.0), and a
+            // plain number with its major part; a malformed release offers nothing.
             var program = FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location);
             var name = program.FileDescription;
             string older = (program.FileMajorPart - 1) + ".0", newer = (program.FileMajorPart + 1) + ".1";
@@ -273,7 +298,8 @@ namespace Tests
                 Environment.SetEnvironmentVariable("TMPDIR", temp);
                 Updater.ServidorFTP = new Uri(Path.Combine(dir, "server")).AbsoluteUri + "/";
                 SynchronizationContext.SetSynchronizationContext(ui);
-                foreach (var (release, forceRevision) in new[] { (older, false), (newer, false), (newer, true) })
+                var major = program.FileMajorPart.ToString();
+                foreach (var (release, forceRevision) in new[] { (older, false), (newer, false), (newer, true), (major, false), ((program.FileMajorPart + 1).ToString(), false), ("1.x", false) })
                 {
                     File.WriteAllLines(Path.Combine(dir, "server", "Release", name, "Release"), new[] { release, "Release.exe" });
                     argUpdater got = null;
@@ -281,7 +307,7 @@ namespace Tests
                     Assert.True(ui.Posted.TryTake(out var completed, 10000));
                     completed();
                     Assert.False(Directory.Exists(stale));
-                    if (release == older)
+                    if (release == older || release == major || release == "1.x")
                     {
                         Assert.Null(got);
                         continue;

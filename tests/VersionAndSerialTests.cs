@@ -26,6 +26,18 @@ namespace Tests
         }
 
         [Fact]
+        public void VersionsAndCodesCompareByValue()
+        {
+            Assert.Single(new System.Collections.Generic.HashSet<CodigoFirmware> { new CodigoFirmware("ABS1004_AB"), new CodigoFirmware("ABS1004ijk12_AB") });
+            Assert.True(new IDIVersion("AB").Equals(new IDIVersion("AB")));
+            Assert.False(new IDIVersion("AB").Equals(new IDIVersion("AA")));
+            Assert.False(new IDIVersion("AB").Equals(null));
+            IDIVersion none = null;
+            Assert.False(new IDIVersion("AB") == none);
+            Assert.True(new IDIVersion("AB") != none);
+        }
+
+        [Fact]
         public void SerialNumbersAreValidated()
         {
             var ns = new NumSerie("AAA-0000-IAN01");
