@@ -23,8 +23,8 @@ namespace TorvoTra.Parser
         #region Public Methods   
         /// <summary>
         /// Cell (1,2) names the chip vendor, and row 2 holds the headers. Data starts at row 3 and
-        /// runs until 5 rows without an offset have been found. Throws when a header column is
-        /// missing, an offset is malformed, or byte registers are unpaired.
+        /// runs until 5 rows in a row without an offset have been found. Throws when a header column
+        /// is missing, an offset or a scale is malformed, or byte registers are unpaired.
         /// </summary>
         public List<DataRegister> Parse(Worksheet ws, LogMessageBus Logger, LanguajesDictionary langDict, MagnitudeMap mMagnitudeMap, List<ConfigMachine> machineConfig, bool mDumpLanguagesToExcel)
         {
@@ -41,8 +41,8 @@ namespace TorvoTra.Parser
 
             // Row Load
             var currEmptyCellsCounter = 0;
-            // The empty-row count is never reset, so any 5 rows without an offset, even if not
-            // consecutive, end the parse.
+            // The empty-row count is reset by every row with an offset, so only 5 consecutive rows
+            // without one end the parse.
             const int maxEmptyCellsCounter = 5;
             // Spreadsheet row number; the first data row is 3 because headers sit in row 2.
             var currNpack = 3;
@@ -115,10 +115,10 @@ namespace TorvoTra.Parser
 
                     continue;
                 }
-                // A row without an offset counts as empty, and the row number is not advanced on
-                // this path.
+                // A row without an offset counts as empty and is skipped.
                 if (rowParser.GetColValue("offset") != null)
                 {
+                    currEmptyCellsCounter = 0;
                     try
                     {
                         // The vendor shift is added after parsing the offset.
@@ -137,6 +137,7 @@ namespace TorvoTra.Parser
                 else
                 {
                     currEmptyCellsCounter++;
+                    currNpack++;
                     continue;
                 }                
 
@@ -208,9 +209,9 @@ namespace TorvoTra.Parser
                         }
                         catch (Exception ex)
                         {
-                            // A parse error is only logged here, so execution carries on to the
-                            // division below.
+                            // A parse error is logged here and rethrown, so the parse stops.
                             Logger.WriteError(string.Format("Error in line  {0}, bad scale format! {1}", currNpack - 1, ex.Message));
+                            throw;
                         }
                         
                         tmpVal = 100000f / tmpVal;                        
@@ -237,17 +238,20 @@ namespace TorvoTra.Parser
         #endregion
         #region Private Methods
         /// <summary>
-        /// Meant to reject two registers that share an offset.
+        /// Rejects two registers that share an offset and start bit, so the two bytes of a pair
+        /// (start bits 0 and 8) may share one offset.
         /// </summary>
         void Verify(List<DataRegister> Data)
         {
-            var dict = new Dictionary<int, DataRegister>();
+            var dict = new Dictionary<Tuple<int, int>, DataRegister>();
             foreach (var item in Data)
             {
-                if (dict.ContainsKey(item.Offset))
+                var key = new Tuple<int, int>(item.Offset, item.StartBit);
+                if (dict.ContainsKey(key))
                 {
-                    throw new Exception(string.Format("Two registers have same offset {0} -- {1} : {2}", item.Description, dict[item.Offset].Description));
+                    throw new Exception(string.Format("Two registers have same offset {0} -- {1} : {2}", item.Offset, item.Description, dict[key].Description));
                 }
+                dict.Add(key, item);
             }
         }
         #endregion
