@@ -30,12 +30,13 @@ namespace TorvoTra.Parser
             MainType = "ushort";
             Format = FormatType.Decimal;
             TypeDefined = false;
-            // The main type is everything before the first "(" or "[".
+            // The main type is everything before the first "(" or "["; when that is empty the default
+            // stays.
             Regex Main = new Regex(@"^([^\(\[]*)");
             Regex Base = new Regex(@"\(([^\)]*)\)");
             Regex Out = new Regex(@"\[([^\]]*)\]");
             Match mainMatch = Main.Match(line);
-            if (mainMatch.Success)
+            if (mainMatch.Success && mainMatch.Groups[1].Value.Trim() != "")
             {
                 MainType = mainMatch.Groups[1].Value.Trim();
             }
