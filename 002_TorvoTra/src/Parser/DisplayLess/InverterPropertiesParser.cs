@@ -37,8 +37,8 @@ namespace TorvoTra.Parser.DisplayLess
         };
         private static LogMessageBus logger = null;
         /// <summary>
-        /// Shared static result list. Parse clears it and returns the same instance, so a later
-        /// call empties a list the caller still holds, and concurrent calls interfere.
+        /// Shared static result list. Parse starts a new one, so a later call leaves a list the
+        /// caller still holds alone; concurrent calls still interfere.
         /// </summary>
         private static List<PropertiesJsonObj> ret = new List<PropertiesJsonObj>();
         public static List<PropertiesJsonObj> Parse(Worksheet ws, LogMessageBus Logger, LanguajesDictionary langDict, OnlineRegisterMap OnlineMap, HoldingRegisterMap OldingMap)
@@ -46,8 +46,8 @@ namespace TorvoTra.Parser.DisplayLess
             logger = Logger;
             logger.WriteInfo("Parsing Inverter Properties");
 
-            // Clear first so a second Parse call does not return entries from the previous sheet.
-            ret.Clear();
+            // A new list, so a second Parse call does not return entries from the previous sheet.
+            ret = new List<PropertiesJsonObj>();
             int currentRow = 1; // Beginig row
             // This is the empty-row limit, not a row index. Parsing ends once 5 rows in a row have
             // an empty first cell.
@@ -140,6 +140,7 @@ namespace TorvoTra.Parser.DisplayLess
         {
             ColsHeaderHelper colsHelper = new ColsHeaderHelper(new List<string>(columns));
             colsHelper.ParseFirstRow(ws, row);
+            int headerRow = row;
 
             RowParser rowParser = new RowParser(colsHelper);
             // The first data row follows the header row.
@@ -169,7 +170,7 @@ namespace TorvoTra.Parser.DisplayLess
 
                     case "command":
                         {
-                            ret.Add(GetCommand(ws, ref row, columns));
+                            ret.Add(GetCommand(ws, ref row, columns, headerRow));
                             break;
                         }
                     // An unrecognised type returns without advancing row, so the caller's loop
@@ -177,13 +178,14 @@ namespace TorvoTra.Parser.DisplayLess
                     default: return;
                 }
                 // Each Get* handler leaves row on the next unread line, so this checks whether the
-                // next entry still belongs to the block.
+                // next entry still belongs to the block, and reads its own type.
                 firstCell = WorkSheetCellHelper.GetCellValue(ws, row, 1);
                 if (firstCell == null)
                 {
                     row = row + 1;
                     return;
                 }
+                rowParser.ParseRow(ws, row);
             }
             while (firstCell.ToLower() != "property - command" && cond);
 
@@ -205,7 +207,7 @@ namespace TorvoTra.Parser.DisplayLess
             bool log = rowParser.GetColValue("log") == "yes";
             // The returned value is discarded.
             rowParser.GetColValue("address");
-            string itemtype = rowParser.GetColValue("type");
+            string itemtype = rowParser.GetColValue("type").ToLower();
             int initialAdd = 0;
             if (itemtype == "online")
             {
@@ -217,8 +219,7 @@ namespace TorvoTra.Parser.DisplayLess
             }
             else
             {
-                // The type is compared case-sensitively here, although ParseBlock accepted any
-                // casing. "Online" in capitals reaches this throw.
+                // Compared in lower case, as ParseBlock does, so any casing of the two types passes.
                 throw new Exception(string.Format("Type of row {0} is not correct", row));
             }
             PropertiesJsonObj prop = null;
@@ -318,9 +319,10 @@ namespace TorvoTra.Parser.DisplayLess
 
         /// <summary>
         /// Reads a command. Its position column becomes add. Up to 5 consecutive rows typed
-        /// "command" are consumed, but only the first supplies the name.
+        /// "command" are consumed, but only the first supplies the name. headerRow is the block's
+        /// header row.
         /// </summary>
-        private static PropertiesJsonObj GetCommand(Worksheet ws, ref int row, string[] columns)
+        private static PropertiesJsonObj GetCommand(Worksheet ws, ref int row, string[] columns, int headerRow)
         {
             List<string> validColumns = new List<string>(columns);
             List<string> hadersNotToUse = new List<string>(columns);
@@ -329,15 +331,14 @@ namespace TorvoTra.Parser.DisplayLess
                 hadersNotToUse.Remove(colname);
             }
             ColsHeaderHelper colsHelper = new ColsHeaderHelper(validColumns);
-            // This header helper is built from row 1 of the sheet, not the block's header row.
-            colsHelper.ParseFirstRow(ws, 1);
+            colsHelper.ParseFirstRow(ws, headerRow);
             RowParser rowParser = new RowParser(colsHelper);
             PropertiesJsonObj prop = new PropertiesJsonObj();
             //Get command command name and command position
             for (int i = 0; i < 5; i++)
             {
                 rowParser.ParseRow(ws, row);
-                if (rowParser.GetColValue("type") == "command")
+                if (rowParser.GetColValue("type")?.ToLower() == "command")
                 {
                     string pos = rowParser.GetColValue("position");
                     string type = rowParser.GetColValue("type");
@@ -351,8 +352,9 @@ namespace TorvoTra.Parser.DisplayLess
                 }
                 else
                 {
-                    row = row + 1;
-                    // The row after the last command is skipped along with it.
+                    // A first row that is not a command is skipped; after a command, row stays on
+                    // the first row that is not one.
+                    if (i == 0) row = row + 1;
                     break;
                 }
             }
@@ -370,11 +372,11 @@ namespace TorvoTra.Parser.DisplayLess
             Dictionary<string, dynamic> vals = new Dictionary<string, dynamic>();
             foreach (string ValueColName in ValueColNames)
             {
-                string val = rowParser.GetColValue(ValueColName);
+                string val = rowParser.GetColValue(ValueColName) ?? "";
                 int count = 0;
                 // Hex strings are stored without the 0x prefix in lowercase, integers are stored
                 // as numbers, and text containing "=" is stored as-is. Anything else, including an
-                // empty cell (null val), fails.
+                // empty cell, fails.
                 if (TypesHelper.IsHex(val))
                 {
                     vals.Add(ValueColName, val.ToLower().Replace("0x", ""));
