@@ -31,7 +31,7 @@ namespace TorvoTra.Parser
             {
                 // Only "write holding" commands are accepted; any other type aborts the whole
                 // parse.
-                if (parser.GetColValue("type").ToLower() == "write holding")
+                if (parser.GetColValue("type")?.ToLower() == "write holding")
                 {
                     commandlist.Add(GetWriteHoldingData(ws, parser, row, langDict));
                 }

@@ -651,9 +651,8 @@ namespace TorvoTra.Parser
                         try
                         {
                             // Holding addresses are written as 40001-based. Example: "40010" gives
-                            // 9. The value is cast to ushort, so "position < 0" can never be true.
-                            // A value under 40001 wraps instead, for example 40000 gives 65535.
-                            position = (ushort)(ulong.Parse( WorkSheetCellHelper.GetCellValue(ws, row, columContentPos) )-40001);
+                            // 9, and a value under 40001 is refused.
+                            position = int.Parse( WorkSheetCellHelper.GetCellValue(ws, row, columContentPos) )-40001;
                             if ( position < 0 )
                                 throw new Exception();
                         }
@@ -765,10 +764,14 @@ namespace TorvoTra.Parser
                 ;
             string value = WorkSheetCellHelper.GetCellValue(ws, row, columnNamePos);
 
-            // This loop has no end limit. A sheet without an "idiomas" label in column 1 keeps
-            // reading rows forever.
+            // As in ParseConfig, 5 empty rows in a row end the sheet, so a sheet without an
+            // "idiomas" label in column 1 fails here.
+            int emptyRows = 0;
             while ( string.IsNullOrEmpty(value) || value.ToLower() != "idiomas" )
             {
+                emptyRows = string.IsNullOrEmpty(value) ? emptyRows + 1 : 0;
+                if ( emptyRows == 5 )
+                    return false;
                 row++;
                 value = WorkSheetCellHelper.GetCellValue(ws, row, columnNamePos);
             }
@@ -844,7 +847,7 @@ namespace TorvoTra.Parser
             )
             {
                 string fwId = configFwRp.GetColValue("compatible firmwares").Trim();
-                string fwVer = configFwRp.GetColValue("version").Trim();
+                string fwVer = configFwRp.GetColValue("version")?.Trim();
 
                 byte dvH = 0, dvL = 0;
                 CodigoFirmware codFw = null;
@@ -857,12 +860,12 @@ namespace TorvoTra.Parser
                     string dvLStrData = configFwRp.GetColValue("develop version low");
 
                     // Develop versions are read only when both cells are filled. isDevelop is true
-                    // only when both are 0, and the last firmware row wins.
+                    // unless both are 0, and the last firmware row wins.
                     if ( dvhStrData != null && dvLStrData != null )
                     {
                         this.developVHigh = dvH = byte.Parse( dvhStrData );
                         this.developVLow = dvL = byte.Parse( dvLStrData );
-                        this.isDevelop = this.developVHigh == 0 && this.developVLow == 0;
+                        this.isDevelop = this.developVHigh != 0 || this.developVLow != 0;
                     }
                 }
                 catch
@@ -1090,10 +1093,10 @@ namespace TorvoTra.Parser
                     }
                     catch (Exception e)
                     {
-                        // A bad address only logs a warning, and the row keeps the previous
-                        // address.
-                        Logger.WriteWarning(
+                        // A bad address ends the parse, so the row never takes the previous address.
+                        Logger.WriteError(
                             string.Format("Formato de la columna \"direccion modbus\" erróneo en la linea {0}", row));
+                        return false;
                     }
                 }
 
@@ -1186,10 +1189,10 @@ namespace TorvoTra.Parser
                         catch (Exception ex)
                         {
                             Logger.WriteError(string.Format("Error in line  {0}, bad scale format! {1}", (row - 1), ex.Message));
+                            throw;
                         }
                         // The stored scale is 100000 divided by the sheet value. Example: scale 10
-                        // gives 10000. When parsing fails, esc stays 0 and the result is infinity;
-                        // the error is only logged.
+                        // gives 10000. A bad or zero scale ends the parse above.
                         esc = 100000 / esc;
 
                         newHR.Scale = esc;
@@ -1390,15 +1393,13 @@ namespace TorvoTra.Parser
             rowParser.ParseRow(ws, row);
 
             int vueltasSinFila = 0;
-            // Skips to the next row that has an address. vueltasSinFila counts the skipped rows
-            // and is never read. Reaching the end of the sheet without an address would loop
-            // forever.
+            // Skips to the next row that has an address. vueltasSinFila counts the empty rows in a
+            // row; as in ParseRegisters, 5 of them end the sheet when the array is the last entry.
             while ((rowParser.GetColValue("modbus register") == null) &&
-                (rowParser.GetColValue("flash address") == null))
+                (rowParser.GetColValue("flash address") == null) && vueltasSinFila < 5)
             {
                 row++;
-                vueltasSinFila++;
-                rowParser.ParseRow(ws, row);
+                vueltasSinFila = rowParser.ParseRow(ws, row) ? 0 : vueltasSinFila + 1;
 
             }
 
@@ -1768,7 +1769,8 @@ namespace TorvoTra.Parser
                 }
 
                 // Si hemos creado un tipo lo insertamos en el mapa (sino nos supondemos que es un entero a palo seco)
-                if (customMapItem != null)  // ya que puede ser un mapa de tipo bit sin definiciones de bits y por tanto nulo
+                // The cast to object skips CustomTypeMapItem's ==, which never finds null equal.
+                if ((object)customMapItem != null)  // ya que puede ser un mapa de tipo bit sin definiciones de bits y por tanto nulo
                 {
                     newHR.Type = mCustomTypesMap.Insert(customMapItem);
                 }
