@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using BeldaRel;
 using ClosedXML.Excel;
 using Microsoft.Data.Sqlite;
@@ -64,6 +65,19 @@ namespace Tests
                 for (int c = 0; c < rows[r].Length; c++)
                     if (rows[r][c] != null)
                         ws.Cell(first + r, c + 1).Value = XLCellValue.FromObject(rows[r][c]);
+        }
+
+        /// <summary>
+        /// Writes rows into a sheet of a workbook made by MakeWorkbook, from row first on.
+        /// </summary>
+        static string Put(string xlsx, string sheet, int first, params object[][] rows)
+        {
+            using (XLWorkbook wb = new XLWorkbook(xlsx))
+            {
+                Rows(wb.Worksheet(sheet), first, rows);
+                wb.Save();
+            }
+            return xlsx;
         }
 
         /// <summary>
@@ -241,6 +255,98 @@ namespace Tests
             object[][] noPac = Abs1004.Where(r => r.Length == 0 || (string)r[0] != "PAC").ToArray();
             Exception ex = Assert.Throws<Exception>(() => Parse(MakeWorkbook("ABS1004AA.map.01.xlsx", "ABS1004", noPac), mDir));
             Assert.Equal("Property PAC required", ex.Message);
+        }
+
+        [Fact]
+        public void DataLoggerReadsPastRowsWithoutOffset()
+        {
+            // Five rows without an offset, each followed by a register: none ends the sheet.
+            object[][] rows = Enumerable.Range(0, 5).SelectMany(i => new[] {
+                new object[] { null, "Note " + i },
+                new object[] { 2 + i, "Value " + i, null, "basic", null, "uint16" } }).ToArray();
+            string map = Parse(Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "DataLogger", 5, rows), mDir);
+
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + map))
+            {
+                db.Open();
+                Assert.Equal(new[] { "0 6 7 8 9 10 11 12" }, Query(db, "select group_concat(Offset, ' ') from (select Offset from DataRegister order by Offset)"));
+            }
+        }
+
+        [Fact]
+        public void DataLoggerRefusesSharedOffsetsAndZeroScales()
+        {
+            Assert.Null(Parse(Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "DataLogger", 4, new object[] { 0 }), mDir));
+            Assert.Null(Parse(Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "DataLogger", 3, new object[] { 0, null, null, null, null, null, 0 }), mDir));
+        }
+
+        [Fact]
+        public void BitGroupTypeWithoutMainPartIsUshort()
+        {
+            string xlsx = Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "Input Registers", 10,
+                new object[] { 30006, null, "Word", "basic", null, "flags" },
+                new object[] { null, "Bit 15-0", "Raw word", null, null, "[h]" });
+            string map = Parse(xlsx, mDir);
+
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + map))
+            {
+                db.Open();
+                Assert.Equal(new[] { "16 ushort" }, Query(db, "select Length, Type from OnlineRegister where Offset = 5"));
+            }
+        }
+
+        [Fact]
+        public void PropertyBlocksReadEachRowsTypeAndTheirOwnHeader()
+        {
+            // Types in capitals, a command between two online properties, and a later command block
+            // whose columns are not those of row 1.
+            string xlsx = MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000",
+                new object[] { "property - command", "type", "address", "log", "value", "mask", "position" },
+                new object[] { "alarms", "Online", 30004, "no", "leds", "0x1" },
+                new object[] { "reset", "command", null, "no", null, null, 3 },
+                new object[] { "warnings", "online", 30004, "no", "leds", "0x4" },
+                new object[0],
+                new object[] { "property - command", "position", "type" },
+                new object[] { "stop", 5, "Command" });
+            string json;
+            using (InverterParserController parser = new InverterParserController(xlsx, false, true))
+            {
+                parser.Parse(mDir);
+                json = parser.WebConfigJsonString;
+            }
+
+            Assert.Equal("dl-period 9 |alarms 3 |reset 3 command|warnings 3 |stop 5 command",
+                string.Join("|", JObject.Parse(json)["properties"].Select(p => $"{p["nm"]} {p["add"]} {p["vty"]}")));
+        }
+
+        [Fact]
+        public void DevelopVersionsNameTheMap()
+        {
+            string xlsx = Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "Configuration", 6, new object[] { "TST1000", "AA", 1, 2 });
+            Assert.Equal(Path.Combine(mDir, "TST1000AA.01.1.2.rmap"), Parse(xlsx, mDir));
+        }
+
+        [Fact]
+        public async Task SheetsEndAfterTheirLastRow()
+        {
+            Func<string, Task<string>> parse = async xlsx =>
+            {
+                Task<string> t = Task.Run(() => Parse(xlsx, mDir));
+                Assert.Same(t, await Task.WhenAny(t, Task.Delay(TimeSpan.FromSeconds(20))));
+                return await t;
+            };
+            // No languages label in the Configuration sheet.
+            Assert.Null(await parse(Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "Configuration", 2, new object[] { "Languages" })));
+
+            // A point array as the last holding register.
+            string map = await parse(Put(MakeWorkbook("TST1000AA.map.01.xlsx", "TST1000", Commands), "Holding Registers", 6,
+                new object[] { 40011, null, "Curve", null, null, "basic", null, null, "arraypuntoxy", null, null, "Control" },
+                new object[] { null, null, "0;0 - 10;10" }));
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + map))
+            {
+                db.Open();
+                Assert.Equal(new[] { "10 puntoxyArr" }, Query(db, "select Offset, Type from HoldingRegister where Offset = 10"));
+            }
         }
 
         [Fact]
