@@ -1769,8 +1769,7 @@ namespace TorvoTra.Parser
                 }
 
                 // Si hemos creado un tipo lo insertamos en el mapa (sino nos supondemos que es un entero a palo seco)
-                // The cast to object skips CustomTypeMapItem's ==, which never finds null equal.
-                if ((object)customMapItem != null)  // ya que puede ser un mapa de tipo bit sin definiciones de bits y por tanto nulo
+                if (customMapItem != null)  // ya que puede ser un mapa de tipo bit sin definiciones de bits y por tanto nulo
                 {
                     newHR.Type = mCustomTypesMap.Insert(customMapItem);
                 }
