@@ -80,14 +80,14 @@ namespace BeldaRel {
             return null;
         }
         /// <summary>
-        /// Col and row are 1-based Excel indices. Any COM or conversion failure returns null, so an
+        /// row and col are 1-based Excel indices. Any COM or conversion failure returns null, so an
         /// empty cell and an unreadable cell look the same to the caller.
         /// </summary>
-        protected string GetCellValue(Excel.Worksheet sheet,int Col,int row)
+        protected string GetCellValue(Excel.Worksheet sheet,int row,int col)
         {
             try
             {
-                return Convert.ToString((sheet.Cells[row,Type.Missing][Col] as Excel.Range).Value);
+                return Convert.ToString((sheet.Cells[col,Type.Missing][row] as Excel.Range).Value);
             }
             catch
             {
