@@ -168,7 +168,7 @@ namespace BeldaRel {
         /// </summary>
         protected Tuple<UserLevel, UserLevel> GetUserLevel(ExcelHelper.RowParser rowParser)
         {
-            UserLevel mEcheckLVL = UserLevel.Basic;
+            UserLevel entryLevel = UserLevel.Basic;
 
             //Si no tenemos nada que parsear devolvemos un tuple vacio
             if (rowParser.GetColValue("user") == null)
@@ -189,14 +189,14 @@ namespace BeldaRel {
                 // When several entries grant the same permission, the last one wins.
                 if (m.Success)//nuevo formato con niveles de escritura y lectura
                 {
-                    mEcheckLVL = GetEquivUserLevel(m.Groups[1].Value.Trim(), rowParser.ParsedRowNumber());
+                    entryLevel = GetEquivUserLevel(m.Groups[1].Value.Trim(), rowParser.ParsedRowNumber());
                     string[] rw = m.Groups[2].Value.Split(',');
                     foreach (string s in rw)
                     {
                         if (s.ToLower() == "r")
-                            mReadLevel = mEcheckLVL;
+                            mReadLevel = entryLevel;
                         if (s.ToLower() == "w")
-                            mWriteLevel = mEcheckLVL;
+                            mWriteLevel = entryLevel;
                     }
                 }
                 else//formato anterior          

@@ -144,17 +144,17 @@ namespace BeldaRel.ExcelHelper
             LineEntry = LineEntry.Trim();
             // A single leading '-' is dropped so that a list starting with a separator does not
             // yield an empty first entry.
-            Regex bitFlag = new Regex(@"^-");
-            if (bitFlag.IsMatch(LineEntry))
+            Regex leadingDash = new Regex(@"^-");
+            if (leadingDash.IsMatch(LineEntry))
             {
-                LineEntry = bitFlag.Replace(LineEntry, "");
+                LineEntry = leadingDash.Replace(LineEntry, "");
             }
             List<Tuple<ulong, string>> retList = new List<Tuple<ulong, string>>();
             string[] enumSplitted = LineEntry.Split('-');
             // Group 1 is the digit run just before the colon and group 2 is the description, e.g.
             // "bit 3: Alarm" gives "3" and "Alarm".
             Regex rx = new Regex(@".*?([0-9a-fA-F]*)[^0-9a-fA-F]*?:(.*)");
-            Regex rx0xHex = new Regex(@"([^\(]*)\(([^\)]*)");
+            Regex rxParentheses = new Regex(@"([^\(]*)\(([^\)]*)");
             bool IsMultiline = false;
             // The text is treated as a list only when every '-' piece matches one of the patterns;
             // otherwise the whole text is one entry, so descriptions may hold a '-'.
@@ -163,7 +163,7 @@ namespace BeldaRel.ExcelHelper
                 IsMultiline = true;
                 foreach (var item in enumSplitted)
                 {
-                    if (!rx.IsMatch(item) && !rx0xHex.IsMatch(item))
+                    if (!rx.IsMatch(item) && !rxParentheses.IsMatch(item))
                     {
                         IsMultiline = false;
                         break;
@@ -208,7 +208,7 @@ namespace BeldaRel.ExcelHelper
                 {
                     // The parenthesis pattern is tried first, so in "Alarm(0x4)" group 1 is
                     // "Alarm" and group 2 is "0x4": the value is group 2 there, group 1 in rx.
-                    Match match = rx0xHex.Match(entry);
+                    Match match = rxParentheses.Match(entry);
                     int valueGroup = 2, textGroup = 1;
                     if (!match.Success)
                     {
