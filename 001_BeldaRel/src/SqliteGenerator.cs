@@ -333,7 +333,7 @@ namespace BeldaRel
         {
             try
             {
-                int result = fileConnection.ExecuteSql(sqlLine);
+                fileConnection.ExecuteSql(sqlLine);
                 return true;
             }
             catch (Exception ex)
