@@ -808,9 +808,9 @@ namespace TorvoTra.Parser
             foreach ( var dt in langList )
             {
                 // Languages missing from the embedded CSV are dropped without any message.
-                if ( dict.ContainsKey((string)dt ) )
+                if ( dict.ContainsKey(dt) )
                 {
-                    this.langCodes.Add((string) dt, dict[(string) dt]);
+                    this.langCodes.Add(dt, dict[dt]);
                 }
             }
 
@@ -1074,8 +1074,8 @@ namespace TorvoTra.Parser
                     {
                         if ( tempDirModbus.Contains('-') )
                         {
-                            string start = (tempDirModbus as string).Split('-')[0];
-                            string end = (tempDirModbus as string).Split('-')[1];
+                            string start = tempDirModbus.Split('-')[0];
+                            string end = tempDirModbus.Split('-')[1];
 
                             UInt32 compreg = uint.Parse(start, System.Globalization.NumberStyles.Integer);
                             UInt32 lastcompreg = uint.Parse(end, System.Globalization.NumberStyles.Integer);
@@ -1257,7 +1257,7 @@ namespace TorvoTra.Parser
                 // los que tienen el tipo en parentesis y los que no
 
                 var tipoPadre = rowParser.GetColValue("type") == null ? new Tuple<string, string>("ushort", "ushort") :
-                    TypesHelper.GetTypeInParentesses(rowParser.GetColValue("type").ToLower()) as Tuple<string, string>;
+                    TypesHelper.GetTypeInParentesses(rowParser.GetColValue("type").ToLower());
                 // Low byte ("l") or high byte: anything other than "l" counts as high. Without a
                 // parenthesised base type, ushort is assumed.
                 var padreL = tipoPadre != null && tipoPadre.Item2 != null && tipoPadre.Item2 == "ushort" ? false : tipoPadre.Item2.ToLower() == "l";
@@ -1839,7 +1839,7 @@ namespace TorvoTra.Parser
                 Logger.WriteError(string.Format("Error en la línea {0}, mala descripción de tipo {1}", row, TypesHelper.EnumBitsMessage()));
             }
 
-            var tipoPadreNuevo = TypesHelper.GetTypeInParentesses(rowParser.GetColValue("type")) as Tuple<string, string>;
+            var tipoPadreNuevo = TypesHelper.GetTypeInParentesses(rowParser.GetColValue("type"));
             // tipoPadre is null when parsing failed, and this line then throws. The caller does
             // not catch that.
             newHr.Type = tipoPadre.MainType;
