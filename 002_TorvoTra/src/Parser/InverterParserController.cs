@@ -652,7 +652,7 @@ namespace TorvoTra.Parser
                         {
                             // Holding addresses are written as 40001-based. Example: "40010" gives
                             // 9, and a value under 40001 is refused.
-                            position = int.Parse( WorkSheetCellHelper.GetCellValue(ws, row, columContentPos) )-40001;
+                            position = int.Parse( WorkSheetCellHelper.GetCellValue(ws, row, columContentPos) )-HOLDING_MODBUS_START_ADDRESS;
                             if ( position < 0 )
                                 throw new Exception();
                         }
