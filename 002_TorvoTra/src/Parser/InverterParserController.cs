@@ -522,21 +522,21 @@ namespace TorvoTra.Parser
                     this.OnlineMap, this.HoldingMap);
 
                 // verificamos los datos de la estructura creada
-                List<string> l = new List<string>();
+                List<string> postconstruidas = new List<string>();
                 // Each firmware appears once per register type, so duplicates are removed here and
                 // each firmware is verified only once.
                 foreach ( DBMapsRelations rel in this.mDBMapsRelations )
                 {
-                    var index = l.FindIndex( d => d == rel.FWPConst );
+                    var index = postconstruidas.FindIndex( d => d == rel.FWPConst );
                     if ( index == -1 )
                     {
                        // no se ha verificado ya, procedemos a realizar la verificación para esta postconstruida
-                        l.Add(rel.FWPConst);
+                        postconstruidas.Add(rel.FWPConst);
                     }
                 }
 
                 // AQUI YA TENEMOS LA LISTA DE LAS POSTCONSTRUIDAS,... PROCEDEMOS A VERIFICAR
-                foreach ( string postconstruida in l )
+                foreach ( string postconstruida in postconstruidas )
                 {
                     InverterPropertiesVerificationEngine.Instance.Verify(postconstruida, this.inverterProps);
                 }
@@ -571,12 +571,12 @@ namespace TorvoTra.Parser
 
             // Column 2 of row 1 holds the "multipleholdingwrite" value, converted by
             // TypesHelper.GetHexValue, whatever label column 1 carries.
-            string v1 = WorkSheetCellHelper.GetCellValue(ws, row, 2);
+            string multipleHoldingWrite = WorkSheetCellHelper.GetCellValue(ws, row, 2);
 
             machineConfigs.Add(new ConfigMachine
             {
                 id = "multipleholdingwrite",
-                value = string.Format("{0}", TypesHelper.GetHexValue(v1)),
+                value = string.Format("{0}", TypesHelper.GetHexValue(multipleHoldingWrite)),
             });
 
 
@@ -718,7 +718,7 @@ namespace TorvoTra.Parser
             Assembly asm = Assembly.GetExecutingAssembly();
             // The fetched attribute is never used, but [0] throws if the assembly has no
             // AssemblyTitle.
-            AssemblyTitleAttribute date = (AssemblyTitleAttribute)asm.GetCustomAttributes(typeof(AssemblyTitleAttribute), false)[0];
+            AssemblyTitleAttribute title = (AssemblyTitleAttribute)asm.GetCustomAttributes(typeof(AssemblyTitleAttribute), false)[0];
 
             // obtenemos el stream del recurso del CSV
             Stream s = asm.GetManifestResourceStream("TorvoTra.Parser.langcodes.csv");
@@ -791,13 +791,13 @@ namespace TorvoTra.Parser
                     )
             )
             {
-                var l = WorkSheetCellHelper.GetCellValue(ws, row, columContentPos);
-                if ( l == null )
+                var lang = WorkSheetCellHelper.GetCellValue(ws, row, columContentPos);
+                if ( lang == null )
                 {
                     row++;
                     break;
                 }
-                langList.Add(l.ToUpper());
+                langList.Add(lang.ToUpper());
                 row++;
             }
 
@@ -805,12 +805,12 @@ namespace TorvoTra.Parser
 
             this.langCodes.Clear();
 
-            foreach ( var dt in langList )
+            foreach ( var lang in langList )
             {
                 // Languages missing from the embedded CSV are dropped without any message.
-                if ( dict.ContainsKey(dt) )
+                if ( dict.ContainsKey(lang) )
                 {
-                    this.langCodes.Add(dt, dict[dt]);
+                    this.langCodes.Add(lang, dict[lang]);
                 }
             }
 
@@ -1660,7 +1660,7 @@ namespace TorvoTra.Parser
                 // Todo es enumeracion o todo es bits (Recursivo)
                 // Parseamos cada involucrado en esta/estos reglas de bits
                 rowParser.ParseRow(ws, row);
-                List<Tuple<ulong, string>> t = null;
+                List<Tuple<ulong, string>> enumBitTuples = null;
                 while ((rowParser.GetColValue("modbus register") == null) &&
                     (rowParser.GetColValue("flash address") == null))
                 {
@@ -1685,7 +1685,7 @@ namespace TorvoTra.Parser
                         case TypeClassParser.FormatType.Binary:
                             try
                             {
-                                t = TypesHelper.GetEnumBitTuples(rowParser.GetColValue("description"), TypesHelper.EnumType.Binary, this.langDict, rowParser.GetColValue("traductionid"));
+                                enumBitTuples = TypesHelper.GetEnumBitTuples(rowParser.GetColValue("description"), TypesHelper.EnumType.Binary, this.langDict, rowParser.GetColValue("traductionid"));
                             }
                             catch (Exception ex)
                             {
@@ -1698,7 +1698,7 @@ namespace TorvoTra.Parser
                         case TypeClassParser.FormatType.Hexadecimal:
                             try
                             {
-                                t = TypesHelper.GetEnumBitTuples(rowParser.GetColValue("description"), TypesHelper.EnumType.Hexadecimal, this.langDict, rowParser.GetColValue("traductionid"));
+                                enumBitTuples = TypesHelper.GetEnumBitTuples(rowParser.GetColValue("description"), TypesHelper.EnumType.Hexadecimal, this.langDict, rowParser.GetColValue("traductionid"));
                             }
                             catch
                             {
@@ -1710,7 +1710,7 @@ namespace TorvoTra.Parser
                         default:    // es => TypeClassParser.FormatType.Decimal:
                             try
                             {
-                                t = TypesHelper.GetEnumBitTuples(rowParser.GetColValue("description"), TypesHelper.EnumType.Decimal, this.langDict, rowParser.GetColValue("traductionid"));
+                                enumBitTuples = TypesHelper.GetEnumBitTuples(rowParser.GetColValue("description"), TypesHelper.EnumType.Decimal, this.langDict, rowParser.GetColValue("traductionid"));
                             }
                             catch (Exception  ex)
                             {
@@ -1722,7 +1722,7 @@ namespace TorvoTra.Parser
 
 
                     // Añadimos los valores al mapa de tipos
-                    if ((customMapItem != null) && (t != null))
+                    if ((customMapItem != null) && (enumBitTuples != null))
                     {
                         int orden = 0;
                         String[] tidstr = new String[0];
@@ -1735,7 +1735,7 @@ namespace TorvoTra.Parser
                         }
 
                         var shadow = new List<String>();
-                        foreach (Tuple<ulong, string> item in t)
+                        foreach (Tuple<ulong, string> item in enumBitTuples)
                         {
                             String txt = item.Item2;
 
@@ -1862,17 +1862,17 @@ namespace TorvoTra.Parser
 
             while (rowParser.GetColValue("modbus register") == null)
             {
-                string myTemp = rowParser.GetColValue("flash address");
+                string flashAddress = rowParser.GetColValue("flash address");
                 Regex rx = new Regex(@"^Bit\s([0-9]*)");
 
-                if ( !rx.IsMatch( myTemp ))
+                if ( !rx.IsMatch( flashAddress ))
                 {
                     Logger.WriteError( string.Format( "Error on line {0}, Bit [number] format expected", row ) );
                     return false;
                 }
 
                 String val = rowParser.GetColValue("description");
-                customMapItem.AddValueDescription( int.Parse( rx.Match(myTemp).Groups[1].Value ),
+                customMapItem.AddValueDescription( int.Parse( rx.Match(flashAddress).Groups[1].Value ),
                     langDict.AddUniqueLangInsertCheckValue( val, null));
 
                 if (customMapItem != null)
@@ -1944,8 +1944,8 @@ namespace TorvoTra.Parser
         /// </summary>
         private void DumpLanguajeToExcel<T>(List<T> list, string sheetName)
         {
-            Worksheet l = GetSheet(sheetName);
-            if ( l == null )
+            Worksheet ws = GetSheet(sheetName);
+            if ( ws == null )
             {
                 this.Logger.WriteError(string.Format("No existe la hoja Spanish. Creela antes"));
             }
@@ -1959,8 +1959,8 @@ namespace TorvoTra.Parser
                 values.Add(currItem.Value);
             }
 
-            SetCellRangeValues(l, 1, 2, ids.ToArray());
-            SetCellRangeValues(l, 2, 2, values.ToArray());
+            SetCellRangeValues(ws, 1, 2, ids.ToArray());
+            SetCellRangeValues(ws, 2, 2, values.ToArray());
         }
         
         private void LoadLanguajeDictionaries()
@@ -1978,8 +1978,8 @@ namespace TorvoTra.Parser
         /// </summary>
         private bool LoadLanguajeFromSheet(string sheet)
         {
-            Worksheet l = GetSheet(sheet);
-            if (l == null)
+            Worksheet ws = GetSheet(sheet);
+            if (ws == null)
             {
                 Logger.WriteError(string.Format("No existe la hoja {0}. Creela antes", sheet));
                 return false;
@@ -1989,15 +1989,15 @@ namespace TorvoTra.Parser
             const int maxEmptyRowsAllowed = 5;
             int emptyRows = 0;
 
-            string val1 = "";
-            string val2 = "";
+            string id = "";
+            string value = "";
 
             // lemos la hoja en total
             while ( emptyRows < maxEmptyRowsAllowed )
             {
-                val1 = WorkSheetCellHelper.GetCellValue(l, row, 1);
-                val2 = WorkSheetCellHelper.GetCellValue(l, row, 2);
-                if ( val2 == null || val1 == null)
+                id = WorkSheetCellHelper.GetCellValue(ws, row, 1);
+                value = WorkSheetCellHelper.GetCellValue(ws, row, 2);
+                if ( value == null || id == null)
                 {
                     emptyRows++;
                     row++;
@@ -2005,7 +2005,7 @@ namespace TorvoTra.Parser
                 }
                 else
                 {
-                    this.langDict.AddLangInsert(sheet.ToUpper(), val1, val2);
+                    this.langDict.AddLangInsert(sheet.ToUpper(), id, value);
                     row++;
                     emptyRows = 0;
                 }
