@@ -77,21 +77,21 @@ namespace TorvoTra.Parser
             }
             int nregs_colidx = parser.GetColIndex("number of registers");
             List<ushort> payload = new List<ushort>();
-            ushort ToBitget;
+            ushort registerValue;
             // Reads exactly nregs cells; with count column 5 and nregs 2 it reads columns 6 and 7.
             for (int i = nregs_colidx + 1; i < nregs_colidx + nregs + 1; i++)
             {
-                if (!ushort.TryParse(WorkSheetCellHelper.GetCellValue(ws, row, i), out ToBitget))
+                if (!ushort.TryParse(WorkSheetCellHelper.GetCellValue(ws, row, i), out registerValue))
                 {
                     throw new Exception($"Error in Commands.Type \"Register {i}\" on line {row}");
                 }
 
-                payload.Add(ToBitget);
+                payload.Add(registerValue);
             }
             List<string> txt = new List<string>();
-            foreach (ushort var in payload)
+            foreach (ushort value in payload)
             {
-                txt.Add(string.Format("{0:X4}", var));
+                txt.Add(string.Format("{0:X4}", value));
             }
             // Function 16, address, count, byte count and payload, in hex; address 100 with two
             // registers 1 and 2 gives "10 0064 0002 04 0001 0002 ".
