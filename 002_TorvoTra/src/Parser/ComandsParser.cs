@@ -95,8 +95,7 @@ namespace TorvoTra.Parser
             }
             // Function 16, address, count, byte count and payload, in hex; address 100 with two
             // registers 1 and 2 gives "10 0064 0002 04 0001 0002 ".
-            string Frame = string.Format("{0:X2} {1:X4} {2:X4} {3:X2} {4} ", 16, addr, nregs, nregs * 2, string.Join(" ", txt));
-            c.Frame = Frame;
+            c.Frame = string.Format("{0:X2} {1:X4} {2:X4} {3:X2} {4} ", 16, addr, nregs, nregs * 2, string.Join(" ", txt));
             return c;
         }
 
