@@ -51,7 +51,7 @@ namespace TorvoTra.Parser.DisplayLess
             int currentRow = 1; // Beginig row
             // This is the empty-row limit, not a row index. Parsing ends once 5 rows in a row have
             // an empty first cell.
-            int lastRow = 5;   // Max consecutive empty rows
+            int maxEmptyRows = 5;   // Max consecutive empty rows
             int emptyRowsFounded = 0;
 
             do
@@ -81,7 +81,7 @@ namespace TorvoTra.Parser.DisplayLess
                     currentRow++;
                 }
             }
-            while (emptyRowsFounded < lastRow);
+            while (emptyRowsFounded < maxEmptyRows);
             
             return ret;
         }
@@ -373,7 +373,7 @@ namespace TorvoTra.Parser.DisplayLess
             foreach (string ValueColName in ValueColNames)
             {
                 string val = rowParser.GetColValue(ValueColName) ?? "";
-                int count = 0;
+                int number = 0;
                 // Hex strings are stored without the 0x prefix in lowercase, integers are stored
                 // as numbers, and text containing "=" is stored as-is. Anything else, including an
                 // empty cell, fails.
@@ -381,9 +381,9 @@ namespace TorvoTra.Parser.DisplayLess
                 {
                     vals.Add(ValueColName, val.ToLower().Replace("0x", ""));
                 }
-                else if (int.TryParse(val, out count))
+                else if (int.TryParse(val, out number))
                 {
-                    vals.Add(ValueColName, count);
+                    vals.Add(ValueColName, number);
                 }
                 else if (val.Contains("="))
                 {
