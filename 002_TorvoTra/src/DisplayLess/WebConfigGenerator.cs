@@ -80,10 +80,10 @@ namespace TorvoTra.DisplayLess
             }
             string ser = JsonConvert.SerializeObject(main.online);
         }
-        public void GenerateHolding(HoldingRegisterMap onlineMap)
+        public void GenerateHolding(HoldingRegisterMap holdingMap)
         {
             HoldingList hl = new HoldingList();
-            foreach (HoldingRegister s in onlineMap.GetRegisters())
+            foreach (HoldingRegister s in holdingMap.GetRegisters())
             {
                 main.holding.Add(new HoldingJsonObj(s));
             }
