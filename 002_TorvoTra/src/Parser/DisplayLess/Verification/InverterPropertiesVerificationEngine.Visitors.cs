@@ -95,9 +95,9 @@ namespace TorvoTra.Parser.DisplayLess.Verification
             // Colocamos en un mismo flujo de comprobación el tipo y las propiedades
             foreach ( var listaVerificadoresPorTipo in mVerifiers )
             {
-                var s = lista.SelectMany(d => d.GetType().GetProperties().Where(z => z.PropertyType == listaVerificadoresPorTipo.Item1));
+                var propiedadesDelTipo = lista.SelectMany(d => d.GetType().GetProperties().Where(z => z.PropertyType == listaVerificadoresPorTipo.Item1));
 
-                foreach ( var pr in s )
+                foreach ( var pr in propiedadesDelTipo )
                 {
                     listaVerificadoresPorTipo.Item2.Verify( postconstruida, lista );
                     listaVerificadoresPorTipo.Item2.PrintResult( postconstruida, lista );
