@@ -35,23 +35,23 @@ namespace TorvoTra.Parser
             Regex Main = new Regex(@"^([^\(\[]*)");
             Regex Base = new Regex(@"\(([^\)]*)\)");
             Regex Out = new Regex(@"\[([^\]]*)\]");
-            Match mainMatch = Main.Match(line);
-            if (mainMatch.Success && mainMatch.Groups[1].Value.Trim() != "")
+            Match match = Main.Match(line);
+            if (match.Success && match.Groups[1].Value.Trim() != "")
             {
-                MainType = mainMatch.Groups[1].Value.Trim();
+                MainType = match.Groups[1].Value.Trim();
             }
-            mainMatch = Base.Match(line);
-            if (mainMatch.Success)
+            match = Base.Match(line);
+            if (match.Success)
             {
                 // TypeDefined is true only when a parenthesised base type is present.
-                BaseType = TypesHelper.GetEquivalentFormatString(mainMatch.Groups[1].Value.Trim());
+                BaseType = TypesHelper.GetEquivalentFormatString(match.Groups[1].Value.Trim());
                 TypeDefined = true;
             }
-            mainMatch = Out.Match(line);
-            if (mainMatch.Success)
+            match = Out.Match(line);
+            if (match.Success)
             {
                 // Unrecognised format letters leave the decimal default.
-                switch (mainMatch.Groups[1].Value.Trim().ToLower())
+                switch (match.Groups[1].Value.Trim().ToLower())
                 {
                     case "b":
                     case "binary":
