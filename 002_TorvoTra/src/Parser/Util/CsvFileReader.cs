@@ -50,7 +50,7 @@ namespace TorvoTra.Parser.Util
             }
 
             int pos = 0;
-            int rows = 0;
+            int cols = 0;
 
             while (pos < row.LineText.Length)
             {
@@ -102,15 +102,15 @@ namespace TorvoTra.Parser.Util
                 }
 
                 // Add field to list
-                if (rows < row.Count)
+                if (cols < row.Count)
                 {
-                    row[rows] = value;
+                    row[cols] = value;
                 }
                 else
                 {
                     row.Add(value);
                 }
-                rows++;
+                cols++;
 
                 // Eat up to and including next separator
                 while (pos < row.LineText.Length
@@ -125,9 +125,9 @@ namespace TorvoTra.Parser.Util
                 }
             }
             // Delete any unused items
-            while (row.Count > rows)
+            while (row.Count > cols)
             {
-                row.RemoveAt(rows);
+                row.RemoveAt(cols);
             }
 
             // Return true if any columns read
