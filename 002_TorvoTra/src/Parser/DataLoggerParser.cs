@@ -30,7 +30,7 @@ namespace TorvoTra.Parser
         {
             // Header Load
             var mfName  = WorkSheetCellHelper.GetCellValue(ws, 1, 2);
-            var DataRegister = new List<DataRegister>();
+            var dataRegisters = new List<DataRegister>();
             var headersHelper = new ColsHeaderHelper(new List<string>(mHeaders));
             headersHelper.ParseFirstRow(ws, 2);
             if(!headersHelper.HasAllCols())
@@ -65,7 +65,7 @@ namespace TorvoTra.Parser
                     Permission = string.Format("{0}", UserLevel.Usuario),
                 };
 
-                DataRegister.Add(pack_addr);
+                dataRegisters.Add(pack_addr);
                 // A shift of 6 goes with the dateYMDhms type; the Texas branch uses 5 with
                 // dateYMDhm.
                 bAddPack = 6;
@@ -82,13 +82,13 @@ namespace TorvoTra.Parser
                     Permission = string.Format("{0}", UserLevel.Usuario),
                 };
 
-                DataRegister.Add(pack_addr);
+                dataRegisters.Add(pack_addr);
                 bAddPack = 5;
             }
 
             // ==    END    == //
 
-            bool mFlagTrio = false;
+            bool isReadingBytes = false;
             while (currEmptyCellsCounter < maxEmptyCellsCounter)
             {
                 // Logs progress every 10 rows.
@@ -110,7 +110,7 @@ namespace TorvoTra.Parser
                     modbusRecord.Permission = string.Format("{0}", UserLevel.Usuario);
                     modbusRecord.Type = "dateYMDhm";
 
-                    DataRegister.Add(modbusRecord);
+                    dataRegisters.Add(modbusRecord);
                     currNpack++;
 
                     continue;
@@ -175,14 +175,14 @@ namespace TorvoTra.Parser
                 // byte and ubyte registers must come in pairs sharing one 16-bit word. The first
                 // takes bits 0 to 7 and the second bits 8 to 15. A non-byte row after an unpaired
                 // byte throws.
-                if (!mFlagTrio && (modbusRecord.Type == "byte" || modbusRecord.Type == "ubyte"))
+                if (!isReadingBytes && (modbusRecord.Type == "byte" || modbusRecord.Type == "ubyte"))
                 {
-                    mFlagTrio = true;
+                    isReadingBytes = true;
 
                     modbusRecord.Length = 8;
                     modbusRecord.StartBit = 0;
                 }
-                else if (mFlagTrio)
+                else if (isReadingBytes)
                 {
                     if (modbusRecord.Type != "byte" && modbusRecord.Type != "ubyte")
                     {
@@ -192,7 +192,7 @@ namespace TorvoTra.Parser
                     modbusRecord.Length = 8;
                     modbusRecord.StartBit = 8;
 
-                    mFlagTrio = false;
+                    isReadingBytes = false;
                 }
 
                 try
@@ -226,14 +226,14 @@ namespace TorvoTra.Parser
                 // Permission comes from the user column through GetUserLevel.
                 modbusRecord.Permission = UserLevelToStringDb(this.GetUserLevel(rowParser).Item2);
 
-                DataRegister.Add(modbusRecord);
+                dataRegisters.Add(modbusRecord);
                 currNpack++;
             }
             // Offset check runs on every collected register, including the date registers at
             // offset 0.
-            Verify(DataRegister);
+            Verify(dataRegisters);
 
-            return DataRegister;
+            return dataRegisters;
         }
         #endregion
         #region Private Methods
