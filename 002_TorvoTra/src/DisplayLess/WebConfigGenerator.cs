@@ -93,10 +93,10 @@ namespace TorvoTra.DisplayLess
         /// Replaces all translations; within a language, only the first value for a repeated Id is
         /// kept.
         /// </summary>
-        public void AppendLangs(LanguajesDictionary langKey)
+        public void AppendLangs(LanguajesDictionary langDict)
         {
             main.langs.Clear();
-            foreach (KeyValuePair<string, List<Language>> o in langKey.Dictionary)
+            foreach (KeyValuePair<string, List<Language>> o in langDict.Dictionary)
             {
                 Dictionary<string, string> words = new Dictionary<string, string>();
                 foreach (Language lang in o.Value)
