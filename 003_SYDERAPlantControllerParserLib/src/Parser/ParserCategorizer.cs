@@ -34,9 +34,9 @@ namespace SYDERA_PlantControllerParserLib.Parser
         {
             foreach (ParserCategory cat in Categories)
             {
-                foreach (ParserCategory cat2 in cat.Childs)
+                foreach (ParserCategory child in cat.Childs)
                 {
-                    if ((Address <= cat2.EndAddress) && (Address >= cat2.StartAddress))
+                    if ((Address <= child.EndAddress) && (Address >= child.StartAddress))
                     {
                         return cat;
                     }
