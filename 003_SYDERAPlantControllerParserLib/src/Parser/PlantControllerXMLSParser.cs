@@ -400,7 +400,7 @@ namespace SYDERA_PlantControllerParserLib.Parser
                         string type = GetCellValue(sheet, row, colCount++);
                         string range_min = GetCellValue(sheet, row, colCount++);
                         string range_max = GetCellValue(sheet, row, colCount++);
-                        string alarm_ = GetCellValue(sheet, row, colCount++);
+                        string alarm = GetCellValue(sheet, row, colCount++);
                         string feedback = GetCellValue(sheet, row, colCount++);
                         string applied = GetCellValue(sheet, row, colCount++);
                         string included = GetCellValue(sheet, row, colCount++);
@@ -548,8 +548,8 @@ namespace SYDERA_PlantControllerParserLib.Parser
                                 {
                                     if (feedback != null)
                                         iFeedback = Convert.ToInt32(feedback);
-                                    if (alarm_ != null)
-                                        idAlarm = Convert.ToInt32(alarm_);
+                                    if (alarm != null)
+                                        idAlarm = Convert.ToInt32(alarm);
                                     if (range_max != null)
                                         idMax = Convert.ToInt32(range_max);
                                     if (range_min != null)
@@ -626,7 +626,7 @@ namespace SYDERA_PlantControllerParserLib.Parser
                                             mLogger.WriteInfo(String.Format("Incluida referencia {1} de MAX en HOLDING dir {0}", INC, reg.Offset));
                                     }
 
-                                    if ( alarm_ != null && Int32.TryParse(alarm_, out INC) )
+                                    if ( alarm != null && Int32.TryParse(alarm, out INC) )
                                     {
                                         OnlineMap.SetIncluded(INC);
                                         if (mLogger != null)
