@@ -835,14 +835,10 @@ namespace SYDERA_PlantControllerParserLib.Parser
         /// </summary>
         private string GetEquivalentUnitString(string unit)
         {
-            string Returned = "none";
-
             if(unit== "N/A")
                 return null;
             
-            Returned = unit;
-
-            return Returned;
+            return unit;
         }
 
         /// <summary>
