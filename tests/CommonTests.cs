@@ -25,8 +25,8 @@ using Xunit;
 namespace Tests
 {
     // Fixed discovery ports, static endpoint and TMPDIR: these run alone.
-    [CollectionDefinition("Part004Jobs", DisableParallelization = true)]
-    public class Part004JobsCollection { }
+    [CollectionDefinition("Common", DisableParallelization = true)]
+    public class CommonCollection { }
 
     public class ItemHandler : IRequestHandler
     {
@@ -48,11 +48,11 @@ namespace Tests
         }
     }
 
-    [Collection("Part004Jobs")]
-    public class CommonJobsTests : IDisposable
+    [Collection("Common")]
+    public class CommonTests : IDisposable
     {
         static readonly IPEndPoint DeviceEP = new IPEndPoint(IPAddress.Loopback, DiscoveryProtocol.DiscoveredPorts.Source);
-        readonly string dir = Directory.CreateTempSubdirectory("part004-").FullName;
+        readonly string dir = Directory.CreateTempSubdirectory("common-").FullName;
         readonly HttpClient client = new HttpClient(new HttpClientHandler { UseProxy = false }) { Timeout = TimeSpan.FromSeconds(10) };
 
         public void Dispose()
