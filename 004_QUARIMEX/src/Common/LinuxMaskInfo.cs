@@ -64,12 +64,12 @@ namespace QUARIMEX.Common
                             
                         break;
                         case AF_PACKET:
-                            sockaddr_ll addr6 = (sockaddr_ll)Marshal.PtrToStructure(addr.ifa_addr, typeof(sockaddr_ll));
+                            sockaddr_ll linkAddr = (sockaddr_ll)Marshal.PtrToStructure(addr.ifa_addr, typeof(sockaddr_ll));
                             // AF_PACKET entries are only validated here; they never produce a
                             // result.
-                            if (addr6.sll_halen > addr6.sll_addr.Length)
+                            if (linkAddr.sll_halen > linkAddr.sll_addr.Length)
                             {
-                                Console.Error.WriteLine("Got a bad hardware address length for an AF_PACKET {0} {1}", addr6.sll_halen, addr6.sll_addr.Length);
+                                Console.Error.WriteLine("Got a bad hardware address length for an AF_PACKET {0} {1}", linkAddr.sll_halen, linkAddr.sll_addr.Length);
                                 next = addr.ifa_next;
                                 continue;
                             }

@@ -17,15 +17,15 @@ namespace QUARIMEX.Common
     /// </summary>
     public static class RConsole
     {
-        public static void WriteLine(string fmt, params object[] a)
+        public static void WriteLine(string fmt, params object[] args)
         {
-            WriteLine(LogLevel.Info, fmt, a);
+            WriteLine(LogLevel.Info, fmt, args);
         }
 
-        public static void WriteLine(LogLevel l, string fmt, params object[] a)
+        public static void WriteLine(LogLevel level, string fmt, params object[] args)
         {
             // Solo se formatea si hay argumentos: hay textos que llevan '{'.
-            Console.WriteLine("[{0}] {1}", l, a == null || a.Length == 0 ? fmt : String.Format(fmt, a));
+            Console.WriteLine("[{0}] {1}", level, args == null || args.Length == 0 ? fmt : String.Format(fmt, args));
         }
     }
 

@@ -32,8 +32,8 @@ namespace QUARIMEX.quanezoHelper
             if (CanHaveSubVersion) {
                 // Stops at the first NUL and drops control characters and spaces before the length
                 // check is applied.
-                string tmps = GetStringFromData(data, offset, Length);
-                setCodigoFirmware(tmps.Trim('\0'));
+                string text = GetStringFromData(data, offset, Length);
+                setCodigoFirmware(text.Trim('\0'));
                 mHasSubversion = true;
                 mSubversion = data[offset + Length] * 256 + data[offset + Length + 1];
             } else
@@ -55,18 +55,18 @@ namespace QUARIMEX.quanezoHelper
             
             // The length is checked after the "ijkNN" token is removed, so "ijk12" plus 8
             // characters is still accepted.
-            String ijk = RemoveIJKcode(txt).ToUpper();
+            String code = RemoveIJKcode(txt).ToUpper();
 
-            if ( ijk.Length > LONGITUDMAX || ijk.Length<LONGITUDMIN)             
+            if ( code.Length > LONGITUDMAX || code.Length<LONGITUDMIN)             
                 throw new IDIVersionException(String.Format("Unexpected version code length: {0}",txt));
 
             Regex rgx = new Regex("[^a-zA-Z0-9_+\\?]", RegexOptions.IgnoreCase);
             
             // stripping out all the non-alphanumeric and non "_" or "?"characters
-            fw = rgx.Replace(ijk, String.Empty); 
+            fw = rgx.Replace(code, String.Empty); 
 
             // Throws if the tail after the 7-character prefix is not a valid version text.
-            _ver = new IDIVersion(ijk.Substring(7));
+            _ver = new IDIVersion(code.Substring(7));
         }
 
         public override string ToString()

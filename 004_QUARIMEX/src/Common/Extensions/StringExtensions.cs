@@ -4,9 +4,9 @@ namespace QUARIMEX.Common.Extensions
 {
     public static class StringExtensions
     {
-        public static string FormattedWith(this string fmt, params object[] a)
+        public static string FormattedWith(this string fmt, params object[] args)
         {
-            return String.Format(fmt, a);
+            return String.Format(fmt, args);
         }
 
         /// <summary>

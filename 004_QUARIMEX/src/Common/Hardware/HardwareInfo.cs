@@ -25,19 +25,19 @@ namespace QUARIMEX.Common.Hardware
 			
 			if (System.IO.File.Exists("/proc/cpuinfo")) {
                 var cpuinfo = System.IO.File.ReadAllText("/proc/cpuinfo");
-                foreach (var s in cpuinfo.Split('\n')) 
+                foreach (var line in cpuinfo.Split('\n')) 
 				{
-					var ss = s.Split(':');
+					var fields = line.Split(':');
 					 
                     // A line without ':' yields a single element, and it is only indexed past [0]
                     // when it contains "Hardware".
-                    if ( ss[0].Contains("Hardware")) 
+                    if ( fields[0].Contains("Hardware")) 
 					{			   
-                        if (ss[1].Contains("Freescale i.MX6 Ultra"))
+                        if (fields[1].Contains("Freescale i.MX6 Ultra"))
 							return HwType.imx6_variscite;
                         
                         	
-                        if (ss[1].Contains("DORVETEC AAX003X")) 
+                        if (fields[1].Contains("DORVETEC AAX003X")) 
 							return HwType.mx25_karo;
 					}	
 				}

@@ -78,13 +78,13 @@ namespace QUARIMEX.Common.LightWebServer
                 {
                     // A placeholder only matches when the rest of the path also resolves below it;
                     // on null the next key is tried.
-                    HandlerBucket bar = bucket.findHandler(urls, skip + 1, prms);
-                    if (bar != null)
+                    HandlerBucket match = bucket.findHandler(urls, skip + 1, prms);
+                    if (match != null)
                     {
                         // The value is written only after the deeper match succeeds, so a failed
                         // branch leaves prms untouched. "{scene}" is stored under "scene".
                         prms[key.Substring(1, key.Length - 2)] = urls[skip];
-                        return bar;
+                        return match;
                     }
                 }
 

@@ -46,9 +46,9 @@ namespace QUARIMEX.Common.LightWebServer
         {
             get
             {
-                List<HttpServiceInfo> l = new List<HttpServiceInfo>();
-                _rootbucket.GetServices(l);
-                return l;
+                List<HttpServiceInfo> services = new List<HttpServiceInfo>();
+                _rootbucket.GetServices(services);
+                return services;
             }
         }
 
@@ -158,8 +158,8 @@ namespace QUARIMEX.Common.LightWebServer
                     string[] bits = context.Request.Url.Query.Split(new char[] { '?', '&' });
                     foreach (string bit in bits.Where(p => p.Contains('=')))
                     {
-                        string[] https = bit.Split(new char[] { '=' }, 2);
-                        prms[https[0]] = https[1];
+                        string[] pair = bit.Split(new char[] { '=' }, 2);
+                        prms[pair[0]] = pair[1];
                     }
                 }
 
@@ -195,10 +195,10 @@ namespace QUARIMEX.Common.LightWebServer
 
                 // Extension is the text after the last dot of the whole path, so "a.b/c" gives
                 // "b/c".
-                string[] bits2 = path.Split(new char[] { '.' });
-                if (bits2.Length > 1)
+                string[] dotParts = path.Split(new char[] { '.' });
+                if (dotParts.Length > 1)
                 {
-                    extension = bits2[bits2.Length - 1];
+                    extension = dotParts[dotParts.Length - 1];
                 }
 
                 for (int i = 0; i < parts.Length; i++)

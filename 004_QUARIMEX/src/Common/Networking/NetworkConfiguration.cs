@@ -55,12 +55,12 @@ namespace QUARIMEX.Common.Networking {
         /// </summary>
         /// <returns></returns>
         public List<string> GetDNS() {
-            List<string> l = new List<string>();
+            List<string> dns = new List<string>();
             if (!this.PrimaryDNS.Equals(new IPAddress(0)))
-                l.Add(this.PrimaryDNS.ToString());
+                dns.Add(this.PrimaryDNS.ToString());
             if (!this.SecondaryDNS.Equals(new IPAddress(0)))
-                l.Add(this.SecondaryDNS.ToString());
-            return l;
+                dns.Add(this.SecondaryDNS.ToString());
+            return dns;
         }
 
         /// <summary>

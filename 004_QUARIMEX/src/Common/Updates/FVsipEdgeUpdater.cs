@@ -84,9 +84,9 @@ namespace QUARIMEX.Common.Updates
         /// <returns></returns>
         private static bool _isAdministrator()
         {
-            WindowsIdentity i = WindowsIdentity.GetCurrent();
-            WindowsPrincipal p = new WindowsPrincipal(i);
-            return p.IsInRole(WindowsBuiltInRole.Administrator);
+            WindowsIdentity identity = WindowsIdentity.GetCurrent();
+            WindowsPrincipal principal = new WindowsPrincipal(identity);
+            return principal.IsInRole(WindowsBuiltInRole.Administrator);
         }
 
         #endregion
