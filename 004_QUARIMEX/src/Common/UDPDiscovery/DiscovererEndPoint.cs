@@ -57,7 +57,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
             set
             {
                 mLocalIPAddress = value;
-                mlocalEP = new IPEndPoint(mLocalIPAddress, 28672);
+                mlocalEP = new IPEndPoint(mLocalIPAddress, DiscoveryProtocol.DiscovererPorts.Source);
                 setupUdpClient();
             }
         }
@@ -267,7 +267,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
             var stb = new StringBuilder();
             // A header line comes first, then one key=value per line. Static settings send ip and
             // subnetMask, and send gateway only when it is set.
-            stb.AppendLine("0001");
+            stb.AppendLine(DiscoveryProtocol.Codes.RequestV1);
             const string formater = "{0}={1}";
             stb.AppendLine(String.Format(formater, "to", to));
             stb.AppendLine(String.Format(formater, "subject", "ChangeNetwork"));
@@ -290,7 +290,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
         private byte[] generateChangeConfigurationRequest(string to, InterfaceConfiguration conf)
 		{
             var stb = new StringBuilder();
-            stb.AppendLine("1234");
+            stb.AppendLine(DiscoveryProtocol.Codes.Request);
             const string formater = "{0}={1}";
             stb.AppendLine(String.Format(formater, "to", to));
             stb.AppendLine(String.Format(formater, "subject", "ChangeConfiguration"));
@@ -311,7 +311,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
         {
 			const string formater = "{0}={1}";
             var stb = new StringBuilder();
-            stb.AppendLine("0001");
+            stb.AppendLine(DiscoveryProtocol.Codes.RequestV1);
             stb.AppendLine(String.Format(formater, "to", to));        
 			stb.AppendLine(String.Format(formater, "subject", "Reboot"));
             return Encoding.UTF8.GetBytes(stb.ToString());
@@ -321,7 +321,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
         {
 			const string formater = "{0}={1}";
             var stb = new StringBuilder();
-            stb.AppendLine("0001");
+            stb.AppendLine(DiscoveryProtocol.Codes.RequestV1);
             stb.AppendLine(String.Format(formater, "to", to));        
 			stb.AppendLine(String.Format(formater, "subject", "Restore"));
             return Encoding.UTF8.GetBytes(stb.ToString());
@@ -330,7 +330,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
         protected byte[] generateDiscoveryRequest()
         {
             var stb = new StringBuilder();
-            stb.AppendLine("1234");
+            stb.AppendLine(DiscoveryProtocol.Codes.Request);
             stb.AppendLine(String.Format("{0}={1}", "subject", "DiscoveryRequest"));
             return Encoding.UTF8.GetBytes(stb.ToString());
         }
@@ -353,7 +353,7 @@ namespace QUARIMEX.Common.UDPDiscovery {
 
             var firstLine = reader.ReadLine();
 
-            if (firstLine != "12345678" && firstLine != "00010001")
+            if (firstLine != DiscoveryProtocol.Codes.Response && firstLine != DiscoveryProtocol.Codes.ResponseV1)
             {
                 return null;
             }

@@ -12,7 +12,7 @@ namespace QUARIMEX.Common.UDPDiscovery
             /// <summary>
             /// Where requests are sent; settable so runs and tests can point it at this machine.
             /// </summary>
-            public static IPEndPoint BroadcastSendEP = new IPEndPoint(BroadcastIP, 30718);
+            public static IPEndPoint BroadcastSendEP = new IPEndPoint(BroadcastIP, DiscovererPorts.Destination);
         }
 
         public static class DiscoveredPorts
