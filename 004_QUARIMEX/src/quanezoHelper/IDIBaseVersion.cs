@@ -215,8 +215,7 @@ namespace QUARIMEX.quanezoHelper
             // A text containing "··" is returned untrimmed and unmodified.
             if (Regex.IsMatch(val, "··"))
             {
-                tmp = ss;
-                return tmp;
+                return ss;
             }
 
             // The branches strip trailing digits from the end of the whole string, wherever the
