@@ -3,7 +3,8 @@ using System;
 namespace QUARIMEX.quanezoHelper
 {
     /// <summary>
-    /// Thrown by NumSerie when a serial is empty or not 12 characters long.
+    /// Thrown by CodigoFirmware and IDIVersion for an empty or malformed code, and by NumSerie
+    /// when a serial is empty or not 12 characters long.
     /// </summary>
     public class IDIVersionException : Exception
     {
