@@ -6,7 +6,7 @@ namespace QUARIMEX.i18n
 {
     static public class EnumExtensions
     {
-        static Dictionary<Type, Dictionary<Enum, string>> dd = new Dictionary<Type, Dictionary<Enum, string>>();
+        static Dictionary<Type, Dictionary<Enum, string>> cache = new Dictionary<Type, Dictionary<Enum, string>>();
 
         static public string Geti18nName(this Enum val)
         {
@@ -15,17 +15,17 @@ namespace QUARIMEX.i18n
             string valor = val.ToString("D");
             Type t = val.GetType();
 
-            if (dd == null)
-                dd = new Dictionary<Type, Dictionary<Enum, string>>();
+            if (cache == null)
+                cache = new Dictionary<Type, Dictionary<Enum, string>>();
 
-            lock (dd)
+            lock (cache)
             {
             
 
-                if (!dd.ContainsKey(t))
-                    dd.Add(t, new Dictionary<Enum,string>());
+                if (!cache.ContainsKey(t))
+                    cache.Add(t, new Dictionary<Enum,string>());
 
-                if (!dd[t].ContainsKey(val))
+                if (!cache[t].ContainsKey(val))
                 {
 
                     foreach (System.Reflection.FieldInfo fi in t.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
@@ -45,11 +45,11 @@ namespace QUARIMEX.i18n
                         }
                     }
 
-                    dd[t].Add(val, valor);
+                    cache[t].Add(val, valor);
                 }
 
-                // Read under the same lock as the add, so no other thread changes dd meanwhile.
-                return dd[t][val];
+                // Read under the same lock as the add, so no other thread changes cache meanwhile.
+                return cache[t][val];
             }
         }
     }
