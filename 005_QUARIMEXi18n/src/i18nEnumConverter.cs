@@ -48,7 +48,7 @@ namespace QUARIMEX.i18n
                 // Names come from LangHelper, not Geti18nName, so members without NombreAttribute
                 // will not match the text ConvertTo produced for them.
                 if (LangHelper.GetText(campo) == (string)value)
-                    return (Enum)Enum.Parse(_enumType, campo.GetRawConstantValue().ToString());
+                    return Enum.Parse(_enumType, campo.GetRawConstantValue().ToString());
             }
 
             // Any text that matches no member name throws, including the raw value or a null.
