@@ -14,7 +14,7 @@ namespace QUARIMEX.i18n
         /// UI culture of the calling thread, so a label can give different text on different
         /// threads. If a key is missing from the table, GetString returns null and that label's
         /// ToString returns null. The field is public and not readonly, so reassigning it changes
-        /// the text of every label in this file.
+        /// the text of every Textos label, in all the partial files.
         /// </summary>
         public static System.Resources.ResourceManager resources = new System.Resources.ResourceManager("QUARIMEX.i18n.ingles", System.Reflection.Assembly.GetExecutingAssembly()); 
 		
