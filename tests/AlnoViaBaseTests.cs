@@ -99,7 +99,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job1_IdentifiesInvertersAndMetersOnTheirNodes()
+        public void IdentifiesInvertersAndMetersOnTheirNodes()
         {
             Inverter(1, "STO000000001", "ABH1000_D");
             Inverter(2, "STO000000002", "ABH1000_B");
@@ -142,7 +142,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job2_ParsesSlaveIdRepliesAndMatchesTheMachine()
+        public void ParsesSlaveIdRepliesAndMatchesTheMachine()
         {
             var fs = DallanorModbusSlaveID.GetSlaveIDObjectNew(Ident(27, "STO000000001", 17, "ABH1000_D"));
             Assert.IsType<DallanorModbusSlaveID_Freescale>(fs);
@@ -189,7 +189,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job3_InverterReadingsAndCommands()
+        public void InverterReadingsAndCommands()
         {
             var u = bus.AddUnit(1);
             u.SetInput(22, 0xFC18);
@@ -223,7 +223,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job4_BatteryAndStorage()
+        public void BatteryAndStorage()
         {
             Inverter(1, "STO000000001", "ABH1000_D");
             bus.Units[1].SetInput(1000, 0xFFFF, 0xFA24, 0, 0, 0, 0, 0, 0x000B);
@@ -261,7 +261,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job5_EnergyMeters()
+        public void EnergyMeters()
         {
             var u = bus.AddUnit(3);
             u.SetInput(0x0B, 66);
@@ -308,7 +308,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job6_RevStationAndWeatherBox()
+        public void RevStationAndWeatherBox()
         {
             var u = bus.AddUnit(7);
             ushort[] inputs = Enumerable.Range(1, 15).Select(i => (ushort)(i * 10)).ToArray();
@@ -326,7 +326,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job7_BroadcastClockSync()
+        public void BroadcastClockSync()
         {
             bus.AddUnit(1);
             bus.AddUnit(2);
@@ -336,7 +336,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job8_AlarmTranslation()
+        public void AlarmTranslation()
         {
             var es = new InverterAlarmTraductor(InverterAlarmGroupMask.AlarmGroups.Triphasic, "Spanish");
             Assert.Equal(new[] { "Fallo de red", "Sobretemperatura" }, es.Traduce(0x5).Select(a => a.Message));
@@ -352,7 +352,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job9_RegisterConversions()
+        public void RegisterConversions()
         {
             Assert.Equal(230, new ushort[] { 0x4366, 0x0000 }.FloatToInt32(false));
             Assert.Equal(230, new ushort[] { 0x0000, 0x4366 }.FloatToInt32(true));
