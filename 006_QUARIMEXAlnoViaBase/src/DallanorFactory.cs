@@ -254,10 +254,9 @@ namespace QUARIMEX.AlnoVia.Base
             UInt32 sno = (UInt32)(PduData[3] << 24) + (UInt32)(PduData[4] << 16) + (UInt32)(PduData[5] << 8) + (UInt32)(PduData[6]);
             if (sno >= 70000000 && sno <= 70999999)
             {
-                string sSerial;
                 return new ciEMSpowerMeasurementUMG604()
                 {
-                    NSerie = sSerial = "604-" + sno.ToString("00000000")
+                    NSerie = "604-" + sno.ToString("00000000")
                 };
             }
 
@@ -298,19 +297,17 @@ namespace QUARIMEX.AlnoVia.Base
             UInt32 sno = (UInt32)(PduData[3] << 24) + (UInt32)(PduData[4] << 16) + (UInt32)(PduData[5] << 8) + (UInt32)(PduData[6]);
             if (sno >= 24000000 && sno <= 24999999)
             {
-                string sSerial;
                 return new ciEMSpowerMeasurementUMG96RM()
                 {
-                    NSerie = sSerial = "96E-" + sno.ToString("00000000")
+                    NSerie = "96E-" + sno.ToString("00000000")
                 };
             }
 
             if (sno >= 17000000 && sno <= 17999999)
             {
-                string sSerial;
                 return new ciEMSpowerMeasurementUMG96RM()
                 {
-                    NSerie = sSerial = "96R-" + sno.ToString("00000000")
+                    NSerie = "96R-" + sno.ToString("00000000")
                 };
             }
 

@@ -86,8 +86,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
 		/// </summary>
 		public bool HasGroupCodes()
 		{
-			InverterAlarmModel inverterAlarmModel = TraduceSingle(1uL);
-			return inverterAlarmModel != null;
+			return TraduceSingle(1uL) != null;
 		}
 
 		/// <summary>

@@ -149,8 +149,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         }
 
         public override Int32 LeerPac() {
-            var aux = readInputRegisters(1000, 2); //3E8h
-            return aux.ToInt32(false);
+            return readInputRegisters(1000, 2).ToInt32(false); //3E8h
         }
 
         public override DateTime LeerFecha() {

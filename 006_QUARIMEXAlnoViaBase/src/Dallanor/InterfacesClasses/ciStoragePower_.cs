@@ -23,8 +23,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         }
 
         public override int LeerPac() {
-            var aa = this.ReadInputRegisters(0x3E8, 2);
-            return aa.ToInt32(false);//0x3E8
+            return this.ReadInputRegisters(0x3E8, 2).ToInt32(false);//0x3E8
         }
 
         #endregion
