@@ -24,12 +24,12 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
 
         public override int PotNominal {
             //en este caso el resultado esta en W
-            get { return Convert.ToInt32(this.ReadHoldingRegister(17) * 10); } //11h
+            get { return this.ReadHoldingRegister(17) * 10; } //11h
         }
 
         public override int PotPico {
             //en este caso el resultado esta en W
-            get { return Convert.ToInt32(this.ReadHoldingRegister(18) * 10); } //12h
+            get { return this.ReadHoldingRegister(18) * 10; } //12h
         }
 
         #endregion
