@@ -131,7 +131,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         #region IMaquina Members
 
         public override short LeerSOC() {
-            return (short)readInputRegister(1014); ;
+            return (short)readInputRegister(1014);
         }
 
         public override UInt16 LeerVBat() {
