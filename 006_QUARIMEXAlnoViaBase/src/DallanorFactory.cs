@@ -106,16 +106,16 @@ namespace QUARIMEX.AlnoVia.Base
 
                 if (returnSelfConsumptionInterface)
                 {
-                    DallanorBase iFR = CreateSelfConsumptionInstance(Metadata, slaveId);
+                    DallanorBase siDallanor = CreateSelfConsumptionInstance(Metadata, slaveId);
                     
                     // The reflected instance has no transport or address yet, so they are set
                     // here. A null result is passed back unchanged.
-                    if (iFR != null)
+                    if (siDallanor != null)
                     {
-                        iFR.VeltelinModbus = transport;
-                        iFR.DirModbus = node;
+                        siDallanor.VeltelinModbus = transport;
+                        siDallanor.DirModbus = node;
                     }
-                    return iFR;
+                    return siDallanor;
                 }
                 else
                 {
