@@ -44,11 +44,11 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor {
         public static void Sincronizar(this ITransportDevice transport, DateTime fecha) {
             check(transport);
             int year = fecha.Year;
-            int os;
-            int tmp = Math.DivRem(year, 256, out os);
+            int yearLow;
+            int yearHigh = Math.DivRem(year, 256, out yearLow);
             byte[] query = new byte[] { 0x00, 0x10, 0, 0, 0, 6, 12,               
-                (byte)tmp,
-                (byte)os,
+                (byte)yearHigh,
+                (byte)yearLow,
 
                 0,
                 (byte)fecha.Month,
