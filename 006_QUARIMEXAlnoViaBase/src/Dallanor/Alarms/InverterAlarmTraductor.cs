@@ -159,12 +159,12 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.Alarms
 						else if (isSQLITE)
 						{
 							long code = (long)mask;
-							InverterAlarmModel inverterAlarmModel2 = (from k in conn.Table<InverterAlarmModel>()
+							InverterAlarmModel inverterAlarmModel = (from k in conn.Table<InverterAlarmModel>()
 								where k.AlarmCode == code && k.LangCode == iLangCode && k.Group == (int)mAlarmGroup
 								select k).FirstOrDefault();
-							if (inverterAlarmModel2 != null)
+							if (inverterAlarmModel != null)
 							{
-								list.Add(inverterAlarmModel2);
+								list.Add(inverterAlarmModel);
 							}
 						}
 					}
