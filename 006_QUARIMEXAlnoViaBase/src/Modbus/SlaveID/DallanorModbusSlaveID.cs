@@ -55,25 +55,25 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
         }
         public override void SetData(byte[] data)
         {
-            string dd = string.Empty;
+            string text = string.Empty;
             // Serial and firmware are parsed in separate try blocks. A bad serial leaves NumSerie
             // unset but still lets the firmware be read.
             try
             {
                 // Num. Serie.
-                dd = GetStringFromData(data, off_NumSerie, 12);
-                NumSerie = new NumSerie(dd);
+                text = GetStringFromData(data, off_NumSerie, 12);
+                NumSerie = new NumSerie(text);
             }
             catch
             {
-                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + dd);
+                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + text);
             }
 
             try
             {
                 // Versión Firmware
-                dd = GetStringFromData(data, off_Firmware, 10);
-                Firmware = new CodigoFirmware(dd);
+                text = GetStringFromData(data, off_Firmware, 10);
+                Firmware = new CodigoFirmware(text);
 
                 // DevelopVersion. Initialize HasDevelopVersion
                 GetDevelopVersion(data, off_Firmware);   
@@ -81,7 +81,7 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
             }
             catch
             {
-                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + dd);
+                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + text);
             }
 
 
@@ -109,30 +109,30 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
 
         public override void SetData(byte[] data)
         {
-            string dd = string.Empty;
+            string text = string.Empty;
             try
             {
                 // Num. Serie.
-                dd = GetStringFromData(data, off_NumSerie, 12);
-                NumSerie = new NumSerie(dd);
+                text = GetStringFromData(data, off_NumSerie, 12);
+                NumSerie = new NumSerie(text);
             }
             catch
             {
-                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + dd);
+                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + text);
             }
 
             try
             {
                 // Versión Firmware
-                dd = GetStringFromData(data, off_Firmware, Math.Min(32, data.Length - off_Firmware));
-                Firmware = new CodigoFirmware(dd);
+                text = GetStringFromData(data, off_Firmware, Math.Min(32, data.Length - off_Firmware));
+                Firmware = new CodigoFirmware(text);
 
                 // DevelopVersion. Initialize HasDevelopVersion
                 GetDevelopVersion(data, off_Firmware);
             }
             catch
             {
-                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + dd);
+                RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + text);
             }
 
         }
@@ -166,19 +166,19 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
 
         public override void SetData(byte[] data)
         {
-            string dd = string.Empty;
+            string text = string.Empty;
             try
             {
                 // Num. Serie.
-                dd = GetStringFromData(data, off_NumSerie, 32);
-                NumSerie = new NumSerie(dd);
+                text = GetStringFromData(data, off_NumSerie, 32);
+                NumSerie = new NumSerie(text);
             }
-            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + dd); }
+            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + text); }
 
             try { Firmware = new CodigoFirmware(GetStringFromData(data, off_Firmware, defaultItemDataLen)); GetDevelopVersion(data, off_Firmware); }
             catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware"); }
             try { FirmwareBoot = new CodigoFirmware(GetStringFromData(data, off_FwBoot, defaultItemDataLen)); }
-            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + dd); }
+            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + text); }
             try { FirmwareBoot = new CodigoFirmware(GetStringFromData(data, off_FwBoot, defaultItemDataLen)); }
             catch { }
             try { FirmwareDisplay = new CodigoFirmware(GetStringFromData(data, off_FwDisplay, defaultItemDataLen)); }
@@ -219,18 +219,18 @@ namespace QUARIMEX.AlnoVia.Base.Modbus.SlaveID
 
         public override void SetData(byte[] data)
         {
-            string dd = string.Empty;
+            string text = string.Empty;
             try
             {
                 // Num. Serie.
-                dd = GetStringFromData(data, off_NumSerie, 32);
-                NumSerie = new NumSerie(dd);
+                text = GetStringFromData(data, off_NumSerie, 32);
+                NumSerie = new NumSerie(text);
             }
-            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + dd); }
+            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing numserie " + text); }
             try { Firmware = new CodigoFirmware(data, off_Firmware, defaultFirmwareCodeDataLen, true); GetDevelopVersion(data, off_Firmware); }
             catch { }
             try { FirmwareBoot = new CodigoFirmware(data, off_FwBoot, defaultFirmwareCodeDataLen, true); }
-            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + dd); }
+            catch { RConsole.WriteLine(LogLevel.VERBOSE, "Error parsing Firmware " + text); }
             try { FirmwareDisplay = new CodigoFirmware(data, off_FwDisplay, defaultFirmwareCodeDataLen, true); }
             catch { }
             try { FirmwareBootDisplay = new CodigoFirmware(data, off_FwDisplayBoot, defaultFirmwareCodeDataLen, true); }
