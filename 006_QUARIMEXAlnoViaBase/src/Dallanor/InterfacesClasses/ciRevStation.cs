@@ -17,14 +17,14 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         /// Each 32-bit setpoint is split high word first, giving six registers for R, S and T.
         /// </summary>
         public virtual void Consigna(uint ConsignaR, uint ConsignaS, uint ConsignaT) {
-            var l = new List<ushort>();
-            l.Add((ushort)(ConsignaR >> 16));
-            l.Add((ushort)(ConsignaR));
-            l.Add((ushort)(ConsignaS >> 16));
-            l.Add((ushort)(ConsignaS));
-            l.Add((ushort)(ConsignaT >> 16));
-            l.Add((ushort)(ConsignaT));
-            writeHoldingRegisters(9000, l);
+            var registers = new List<ushort>();
+            registers.Add((ushort)(ConsignaR >> 16));
+            registers.Add((ushort)(ConsignaR));
+            registers.Add((ushort)(ConsignaS >> 16));
+            registers.Add((ushort)(ConsignaS));
+            registers.Add((ushort)(ConsignaT >> 16));
+            registers.Add((ushort)(ConsignaT));
+            writeHoldingRegisters(9000, registers);
         }
 
         public string[] ReadAlarms() {

@@ -40,8 +40,8 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         /// as LeerPacBat and LeerPacPV.
         /// </summary>
         public Int32[] LeerPowerInputs() {
-            var aux = readInputRegisters(1016, 4);
-            return new Int32[] { (aux[0] << 16) + aux[1], (aux[2] << 16) + aux[3] };
+            var registers = readInputRegisters(1016, 4);
+            return new Int32[] { (registers[0] << 16) + registers[1], (registers[2] << 16) + registers[3] };
         }
 
         #endregion
