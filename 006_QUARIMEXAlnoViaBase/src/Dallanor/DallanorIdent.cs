@@ -35,36 +35,36 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor
             List<Machine> firmwareMachines = new List<Machine>();
             List<Machine> firmwareNullMachines = new List<Machine>();
 
-            foreach (Machine i in machines)
+            foreach (Machine machine in machines)
             {
                 // A firmware pattern of exactly "." marks a row as matching any firmware, and such
                 // rows are only used as a fallback.
-                if (i.FirmwareReg == ".")
-                    firmwareNullMachines.Add(i);
+                if (machine.FirmwareReg == ".")
+                    firmwareNullMachines.Add(machine);
                 else
                 {
-                    System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(i.FirmwareReg);
+                    System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(machine.FirmwareReg);
                     // Regex.Matches finds matches anywhere in the string, so an unanchored pattern
                     // matches a substring.
                     if (r.Matches(firmware).Count > 0)
-                        firmwareMachines.Add(i);
+                        firmwareMachines.Add(machine);
                 }
             }
 
             // Within each group, the first matching row in table order wins. No match returns
             // null.
-            foreach (Machine i in firmwareMachines)
+            foreach (Machine machine in firmwareMachines)
             {
-                System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(i.SerialNumber);
+                System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(machine.SerialNumber);
                 if (r.Matches(serialNumber).Count > 0)
-                    return i;
+                    return machine;
             }
 
-            foreach (Machine i in firmwareNullMachines)
+            foreach (Machine machine in firmwareNullMachines)
             {
-                System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(i.SerialNumber);
+                System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(machine.SerialNumber);
                 if (r.Matches(serialNumber).Count > 0)
-                    return i;
+                    return machine;
             }
 
             return null;
