@@ -56,9 +56,9 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor
         public DallanorBase()
         {
             DBIdent = new Machine();
-            ReadRetries = 1;
-            WriteRetries = 0;
-            SendCommandRetries = 5;
+            ReadRetries = DefaultTransportRetries.ForReading;
+            WriteRetries = DefaultTransportRetries.ForWriting;
+            SendCommandRetries = DefaultTransportRetries.ForSendingCommand;
         }
 
         /// <summary>
@@ -69,9 +69,9 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor
         {
             DBIdent = new Machine();
             this.VeltelinModbus = transport;
-            this.ReadRetries = 1;
-            this.WriteRetries = 0;
-            this.SendCommandRetries = 5;
+            this.ReadRetries = DefaultTransportRetries.ForReading;
+            this.WriteRetries = DefaultTransportRetries.ForWriting;
+            this.SendCommandRetries = DefaultTransportRetries.ForSendingCommand;
         }
 
         public virtual UInt16 readInputRegister(UInt16 address)

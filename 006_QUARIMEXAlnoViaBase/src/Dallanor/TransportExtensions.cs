@@ -14,7 +14,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor {
             return transport.SendRequest(query, retriesOnMessageError : retries);
         }
 
-        public static void EnviarComando(this ITransportDevice transport, byte dirModbus, ushort comando, short? data1 = null, short? data2 = null, int retries = 5) {
+        public static void EnviarComando(this ITransportDevice transport, byte dirModbus, ushort comando, short? data1 = null, short? data2 = null, int retries = DefaultTransportRetries.ForSendingCommand) {
             var query = QueryEnviarComando(dirModbus, comando, data1, data2);
             transport.SendModbusQR(query, retries);
         }
@@ -75,30 +75,30 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor {
         /// <summary>
         /// Returns only the first register of the reply.
         /// </summary>
-        public static ushort ReadInputRegister(this ITransportDevice transport, byte dirModbus, ushort address, int retries = 1) {
+        public static ushort ReadInputRegister(this ITransportDevice transport, byte dirModbus, ushort address, int retries = DefaultTransportRetries.ForReading) {
             return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadSingleInputRegister(dirModbus, address), retries).URegisters[0];
         }
 
-        public static ushort ReadHoldingRegister(this ITransportDevice transport, byte dirModbus, ushort address, int retries = 1) {
+        public static ushort ReadHoldingRegister(this ITransportDevice transport, byte dirModbus, ushort address, int retries = DefaultTransportRetries.ForReading) {
             return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadSingleHoldingRegister(dirModbus, address), retries).URegisters[0];
         }
 
-        public static ushort[] ReadInputRegisters(this ITransportDevice transport, byte dirModbus, ushort address, ushort n, int retries = 1) {
+        public static ushort[] ReadInputRegisters(this ITransportDevice transport, byte dirModbus, ushort address, ushort n, int retries = DefaultTransportRetries.ForReading) {
             return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadInputRegisters(dirModbus, address, n), retries).URegisters;
         }
 
-        public static ushort[] ReadHoldingRegisters(this ITransportDevice transport, byte dirModbus, ushort address, ushort n, int retries = 1) {
+        public static ushort[] ReadHoldingRegisters(this ITransportDevice transport, byte dirModbus, ushort address, ushort n, int retries = DefaultTransportRetries.ForReading) {
             return transport.SendModbusQR(QUARIMEX.VeltelinModbusDAL.modbus.PDU_ReadHoldingRegisters(dirModbus, address, n), retries).URegisters;
         }
 
         /// <summary>
         /// Writes default to no retries, while reads default to one.
         /// </summary>
-        public static ModbusResponse WriteHoldingRegisters(this ITransportDevice transport, byte dirModbus, ushort address, List<ushort> values, int retries = 0) {
+        public static ModbusResponse WriteHoldingRegisters(this ITransportDevice transport, byte dirModbus, ushort address, List<ushort> values, int retries = DefaultTransportRetries.ForWriting) {
             return transport.SendRequest(QUARIMEX.VeltelinModbusDAL.modbus.PDU_WriteHoldingRegisters(dirModbus, address, values), retriesOnMessageError: retries);
         }
 
-        public static ModbusResponse WriteHoldingRegister(this ITransportDevice transport, byte dirModbus, ushort address, ushort value, int retries = 0) {
+        public static ModbusResponse WriteHoldingRegister(this ITransportDevice transport, byte dirModbus, ushort address, ushort value, int retries = DefaultTransportRetries.ForWriting) {
             return transport.SendRequest(QUARIMEX.VeltelinModbusDAL.modbus.PDU_WriteSingleHoldingRegister(dirModbus, address, value), retriesOnMessageError: retries);
         }
 
