@@ -40,8 +40,8 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         /// as LeerPacBat and LeerPacPV.
         /// </summary>
         public Int32[] LeerPowerInputs() {
-            var aux = readInputRegisters(1016, 4);
-            return new Int32[] { (aux[0] << 16) + aux[1], (aux[2] << 16) + aux[3] };
+            var registers = readInputRegisters(1016, 4);
+            return new Int32[] { (registers[0] << 16) + registers[1], (registers[2] << 16) + registers[3] };
         }
 
         #endregion
@@ -131,7 +131,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         #region IMaquina Members
 
         public override short LeerSOC() {
-            return (short)readInputRegister(1014); ;
+            return (short)readInputRegister(1014);
         }
 
         public override UInt16 LeerVBat() {
@@ -149,8 +149,7 @@ namespace QUARIMEX.AlnoVia.Base.Dallanor.InterfacesClasses {
         }
 
         public override Int32 LeerPac() {
-            var aux = readInputRegisters(1000, 2); //3E8h
-            return aux.ToInt32(false);
+            return readInputRegisters(1000, 2).ToInt32(false); //3E8h
         }
 
         public override DateTime LeerFecha() {
